@@ -1,0 +1,489 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using System.Globalization;
+
+namespace QuaroRo
+{
+    public partial class KMLConverter : Form
+    {
+        private List<string> FileNames;
+        private StreamWriter SW;
+        private Thread ConvertThread;
+        private Button Btn_file_add;
+        private TextBox textBox_detail;
+        private GroupBox groupBox1;
+        private Button Btn_Convert;
+        private GroupBox groupBox2;
+        private CheckBox checkBox_show_point;
+        private ListView listView_Progress;
+        private ProgressBar progressBar1;
+        private Label label2;
+        private ListView listView_file;
+        private Button Btn_file_del;
+        private Button Btn_file_clear;
+        private System.ComponentModel.IContainer components = null;
+
+        public KMLConverter()
+        {
+            InitializeComponent();
+            FileNames = new List<string>();
+        }
+
+        private void Btn_Open_File_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog openFileDialog = new OpenFileDialog();
+            openFileDialog.Multiselect = true;
+            openFileDialog.Filter = "NMEA File|*.nma|TEXT File|*.txt";
+            openFileDialog.Title = "Open NMEA Log";
+
+            // This refuses a confirmed dialog that returned no file.
+            if (openFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK && openFileDialog.FileName != "")
+            {
+                try
+                {
+                    // Each path goes into FileNames and the list view. The list view shows them
+                    // newest first, since AddItemToFileList inserts at the top.
+                    foreach (string str in openFileDialog.FileNames)
+                    {
+                        this.FileNames.Add(str);
+                        this.AddItemToFileList(str);
+                    }
+                }
+                catch
+                {
+                    MessageBox.Show("Open file failed!", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
+        }
+
+        private void Btn_file_del_Click(object sender, EventArgs e)
+        {
+            // MultiSelect is off, so at most one item is selected.
+            if (this.listView_file.SelectedItems.Count != 0)
+            {
+                // The display text is the full path. Remove drops the first equal entry, which for
+                // duplicates is an identical path.
+                this.FileNames.Remove(this.listView_file.SelectedItems[0].Text);
+                this.listView_file.Items[this.listView_file.Items.IndexOf(this.listView_file.SelectedItems[0])].Remove();
+            }
+        }
+
+        private void listView_file_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (Keys.Delete == e.KeyCode && this.listView_file.SelectedItems.Count != 0)
+            {
+                this.FileNames.Remove(this.listView_file.SelectedItems[0].Text);
+                this.listView_file.Items[this.listView_file.Items.IndexOf(this.listView_file.SelectedItems[0])].Remove();
+            }
+        }
+
+        private void Btn_file_clear_Click(object sender, EventArgs e)
+        {
+            this.FileNames.Clear();
+            this.listView_file.Items.Clear();
+        }
+
+        private void AddItemToFileList(string file)
+        {
+            ListViewItem listViewItem = new ListViewItem();
+            listViewItem.Text = file;
+            this.listView_file.Items.Insert(0, listViewItem);
+        }
+
+        private void listView_file_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Del is enabled only while an item is selected.
+            if (this.listView_file.SelectedItems.Count == 0)
+                this.Btn_file_del.Enabled = false;
+            else
+                this.Btn_file_del.Enabled = true;
+        }
+
+        /// <summary>
+        /// Runs on the worker thread. Each file is converted in list order, and its index num1
+        /// picks the matching row in the progress list. A point is kept only when an RMC sentence
+        /// is accepted. It takes the latest fixed GGA position and the latest GSA state.
+        /// </summary>
+        private void ConvertKML()
+        {
+            int num1 = 0;
+            foreach (string index in this.FileNames)
+            {
+                using (StreamReader streamReader = new StreamReader(index))
+                {
+                    List<double> doubleList1 = new List<double>();
+                    List<double> doubleList2 = new List<double>();
+                    List<string> stringList1 = new List<string>();
+                    List<string> stringList2 = new List<string>();
+                    List<string> stringList3 = new List<string>();
+                    List<int> intList = new List<int>();
+                    List<DateTime> dateTimeList = new List<DateTime>();
+                    // The output keeps everything before the first "nma" and appends "kml". For
+                    // example "C:\logs\a.nma" becomes "C:\logs\a.kml".
+                    if (index.Contains("nma"))
+                        this.SW = new StreamWriter(index.Split(new string[1] { "nma" }, StringSplitOptions.None)[0] + "kml");
+                    else if (index.Contains("txt"))
+                        this.SW = new StreamWriter(index.Split(new string[1] { "txt" }, StringSplitOptions.None)[0] + "kml");
+                    // AutoFlush writes each line straight through to the file.
+                    this.SW.AutoFlush = true;
+                    this.updateList(num1, "Progress");
+                    Calendar calendar = (System.Globalization.Calendar)CultureInfo.CurrentCulture.Calendar.Clone();
+                    calendar.TwoDigitYearMax = 2099;
+                    string earlierTime = "";
+                    int num2 = 0;
+                    string str = "";
+                    float result1 = 0.0f;
+                    float result2 = 0.0f;
+                    double num3 = 0.0;
+                    double num4 = 0.0;
+                    // Until the first GSA arrives, points count as fixed.
+                    bool flag = true;
+                    string str1 = "";
+                    List<string> stringList4 = new List<string>();
+                    this.updateLog(num1.ToString() + ": Parsing NMEA");
+                    while (streamReader != null && !streamReader.EndOfStream)
+                    {
+                        bool flag2 = false;
+                        string line = streamReader.ReadLine();
+                        string[] strArray = line.Split(new char[1] { ',' });
+                        // Length > 11 guarantees that strArray[11] exists for the TryParse chain.
+                        if (strArray[0].Contains("GGA") && strArray.Length > 11)
+                        {
+                            float result3;
+                            float result4;
+                            float result5;
+                            float result6;
+                            int result7;
+                            if (float.TryParse(strArray[1], out result3) && float.TryParse(strArray[11], out result4) && float.TryParse(strArray[2], out result5) && float.TryParse(strArray[4], out result6) && int.TryParse(strArray[6], out result7))
+                            {
+                                // Fix quality 0 means no fix. The line is skipped, and the last
+                                // fixed position stays in num3/num4.
+                                if (result7 >= 1)
+                                {
+                                    earlierTime = strArray[1];
+                                    // GGA latitude is ddmm.mmmm. For example "4807.038" gives 48 +
+                                    // 7.038/60 = 48.1173 degrees.
+                                    double num7 = (double)Convert.ToInt16(strArray[2].Substring(0, 2)) + Convert.ToDouble(strArray[2].Substring(2)) / 60.0;
+                                    // With a hemisphere other than N or S, num3 keeps the previous
+                                    // latitude.
+                                    if (strArray[3] == "N")
+                                        num3 = num7;
+                                    else if (strArray[3] == "S")
+                                        num3 = num7 * -1.0;
+                                    // Longitude has three degree digits. For example "01131.000"
+                                    // gives 11 + 31.000/60 = 11.5167 degrees.
+                                    double num8 = (double)Convert.ToInt16(strArray[4].Substring(0, 3)) + Convert.ToDouble(strArray[4].Substring(3)) / 60.0;
+                                    if (strArray[5] == "E")
+                                        num4 = num8;
+                                    else if (strArray[5] == "W")
+                                        num4 = num8 * -1.0;
+                                    num2 = result7;
+                                }
+                                else
+                                    continue;
+                            }
+                            else
+                                continue;
+                        }
+                        else if (strArray[0].Contains("GSA") && strArray.Length > 18)
+                        {
+                            int index2;
+                            // Fields 3 to 14 hold the satellites used. If all twelve are empty the
+                            // loop ends with index2 at 15, which marks no fix.
+                            for (index2 = 3; index2 <= 14; ++index2)
+                            {
+                                if (strArray[index2] != string.Empty)
+                                {
+                                    flag = true;
+                                    break;
+                                }
+                            }
+                            if (index2 == 15)
+                                flag = false;
+                        }
+                        else if (strArray[0].Contains("RMC") && strArray.Length > 9 && (strArray[9] != "" && earlierTime != "") && strArray[9].Length == 6)
+                        {
+                            int result3;
+                            if (int.TryParse(strArray[9], out result3) && float.TryParse(strArray[7], out result1) && float.TryParse(strArray[8], out result2))
+                            {
+                                // The GGA time is joined to the RMC ddMMyy date and parsed as
+                                // "HHmmss.ffddMMyy". The GGA time must therefore carry exactly two
+                                // fractional digits, or ParseExact throws.
+                                dateTimeList.Add(Convert.ToDateTime((DateTime.ParseExact(earlierTime + strArray[9], "HHmmss.ffddMMyy", CultureInfo.InvariantCulture))));
+                                flag2 = true;
+                            }
+                        }
+                        if (flag2)
+                        {
+                            stringList3.Add(str);
+                            doubleList1.Add(num3);
+                            doubleList2.Add(num4);
+                            // 1 marks a fixed point and 2 a no-fix point, as decided by the most
+                            // recent GSA.
+                            if (flag)
+                                intList.Add(1);
+                            else
+                                intList.Add(2);
+                            // Speed over ground comes in knots and is stored as km/h. For example
+                            // 10 knots gives 18.52.
+                            stringList1.Add((result1 * 1.852).ToString());
+                            stringList2.Add(result2.ToString());
+                        }
+                    }
+                    // All seven lists grow together in the flag2 block. The minimum bounds every
+                    // index used below.
+                    int num9 = Enumerable.Min(new int[7] { doubleList1.Count, doubleList2.Count, stringList3.Count, stringList1.Count, stringList2.Count, intList.Count, dateTimeList.Count });
+                    int index3 = 0;
+                    string str2 = "";
+                    this.updateLog(num1.ToString() + ": Drawing Path...");
+                    while (index3 < num9)
+                    {
+                        // KML coordinates are lon,lat. The last pair gets no trailing space.
+                        if (index3 + 1 == doubleList1.Count)
+                            str1 = str1 + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString();
+                        else
+                            str1 = str1 + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + " ";
+                        // A drop from 2 to 1 ends a no-fix stretch, so the collected stretch
+                        // becomes one NoFix line.
+                        if (index3 > 0 && intList[index3] < intList[index3 - 1])
+                        {
+                            stringList4.Add(str2);
+                            str2 = "";
+                        }
+                        if (intList[index3] == 2)
+                        {
+                            str2 = str2 + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + Environment.NewLine;
+                        }
+                        ++index3;
+                    }
+                    // This keeps the coordinates element non-empty when no point was kept.
+                    if (str1 == "")
+                        str1 = "0,0";
+                    // At least one NoFix placemark is always written.
+                    if (stringList4.Count == 0)
+                        stringList4.Add("0,0");
+                    this.updateLog(num1.ToString() + ": Generating XML...");
+                    this.SW.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\" ?>");
+                    this.SW.WriteLine("<kml xmlns=\"http://www.opengis.net/kml/2.2\">");
+                    this.SW.WriteLine("<Document id=\"root_doc\">");
+                    this.SW.WriteLine("<Schema name=\"FULL\" id=\"FULL\">");
+                    this.SW.WriteLine("<SimpleField name=\"begin\" type=\"string\"></SimpleField>");
+                    this.SW.WriteLine("<SimpleField name=\"end\" type=\"string\"></SimpleField>");
+                    this.SW.WriteLine("</Schema>");
+                    this.SW.WriteLine("<Folder><name>FULL</name>");
+                    this.SW.WriteLine("<Placemark>");
+                    this.SW.WriteLine("<Style><LineStyle><color>ff0000ff</color></LineStyle><PolyStyle><fill>0</fill></PolyStyle></Style>");
+                    this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#FULL\">");
+                    // begin and end are the first and last kept timestamps.
+                    if (dateTimeList.Count > 0)
+                    {
+                        this.SW.WriteLine("<SimpleData name=\"begin\">" + dateTimeList[0].ToString("yyyy/MM/dd HH:mm:ss.ff") + "+00</SimpleData>");
+                        this.SW.WriteLine("<SimpleData name=\"end\">" + dateTimeList[dateTimeList.Count - 1].ToString("yyyy/MM/dd HH:mm:ss.ff") + "+00</SimpleData>");
+                    }
+                    this.SW.WriteLine("</SchemaData></ExtendedData>");
+                    this.SW.WriteLine("<name>Full</name>");
+                    this.SW.WriteLine("<LineString><coordinates>" + str1 + "</coordinates></LineString>");
+                    this.SW.WriteLine("</Placemark>");
+                    this.updateLog(num1.ToString() + ": Generating Point...");
+                    // This folder nests inside FULL, which is closed on the next-but-one folder
+                    // tag after it, and lists only fixed points.
+                    if (this.checkBox_show_point.Checked)
+                    {
+                        this.SW.WriteLine("<Folder><name>Points</name>");
+                        index3 = 0;
+                        while (index3 < num9)
+                        {
+                            if (intList[index3] == 1)
+                            {
+                                this.SW.WriteLine("<Placemark>");
+                                if (dateTimeList.Count > 0)
+                                    this.SW.WriteLine("<name>" + dateTimeList[index3].ToString("HH:mm:ss.ff") + "z</name>");
+                                if (stringList3.Count > 0)
+                                    this.SW.WriteLine("<description>Alt " + stringList3[index3] + " m");
+                                if (stringList1.Count > 0)
+                                    this.SW.WriteLine("Vel " + stringList1[index3] + " km/h");
+                                if (stringList2.Count > 0)
+                                    this.SW.WriteLine("Dir " + stringList2[index3] + " deg</description>");
+                                this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
+                                if (dateTimeList.Count > 0)
+                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[dateTimeList.Count - 1].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
+                                this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
+                                this.SW.WriteLine("</SchemaData></ExtendedData>");
+                                if (doubleList2.Count > 0 && doubleList1.Count > 0)
+                                    this.SW.WriteLine("<Point><coordinates>" + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + "</coordinates></Point>");
+                                this.SW.WriteLine("</Placemark>");
+                            }
+                            ++index3;
+                        }
+                        this.SW.WriteLine("</Folder>");
+                    }
+                    // This closes the FULL folder.
+                    this.SW.WriteLine("</Folder>");
+                    // The NoFix folder stays open through the no-fix Points folder and closes
+                    // before the schemas.
+                    this.SW.WriteLine("<Folder><name>NoFix</name>");
+                    for (int index4 = 0; index4 < stringList4.Count; ++index4)
+                    {
+                        this.SW.WriteLine("<Placemark>");
+                        this.SW.WriteLine("<Style><LineStyle><color>ff550000</color></LineStyle><PolyStyle><fill>0</fill></PolyStyle></Style>");
+                        this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#GNSS\">");
+                        this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
+                        this.SW.WriteLine("</SchemaData></ExtendedData>");
+                        this.SW.WriteLine("<name>NoFix#" + (index4 + 1).ToString() + "</name>");
+                        if (stringList4.Count > 0)
+                            this.SW.WriteLine("<LineString><coordinates>" + stringList4[index4] + "</coordinates></LineString>");
+                        this.SW.WriteLine("</Placemark>");
+                    }
+
+                    // No-fix points nest inside NoFix, mirroring the fixed points under FULL.
+                    if (this.checkBox_show_point.Checked)
+                    {
+                        this.SW.WriteLine("<Folder><name>Points</name>");
+                        index3 = 0;
+                        while (index3 < num9)
+                        {
+                            if (intList[index3] == 2)
+                            {
+                                this.SW.WriteLine("<Placemark>");
+                                if (dateTimeList.Count > 0)
+                                    this.SW.WriteLine("<name>" + dateTimeList[index3].ToString("HH:mm:ss.ff") + "z</name>");
+                                if (stringList3.Count > 0)
+                                    this.SW.WriteLine("<description>Alt " + stringList3[index3] + " m");
+                                if (stringList1.Count > 0)
+                                    this.SW.WriteLine("Vel " + stringList1[index3] + " km/h");
+                                if (stringList2.Count > 0)
+                                    this.SW.WriteLine("Dir " + stringList2[index3] + " deg</description>");
+                                this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
+                                if (dateTimeList.Count > 0)
+                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[dateTimeList.Count - 1].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
+                                this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
+                                this.SW.WriteLine("</SchemaData></ExtendedData>");
+                                if (doubleList2.Count > 0 && doubleList1.Count > 0)
+                                    this.SW.WriteLine("<Point><coordinates>" + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + "</coordinates></Point>");
+                                this.SW.WriteLine("</Placemark>");
+                            }
+                            ++index3;
+                        }
+                        this.SW.WriteLine("</Folder>");
+                    }
+                    this.updateLog(num1.ToString() + ": Generating XML...");
+                    this.SW.WriteLine("</Folder>");
+                    // The schemas are written after the folders. The schemaUrl references
+                    // "#Points" and "#GNSS" point to them by id.
+                    this.SW.WriteLine("<Schema name=\"Layer1\" id=\"Layer1\">");
+                    this.SW.WriteLine("<SimpleField name=\"altitudeMode\" type=\"string\"></SimpleField>");
+                    this.SW.WriteLine("</Schema>");
+                    this.SW.WriteLine("<Schema name=\"Points\" id=\"Points\">");
+                    this.SW.WriteLine("<SimpleField name=\"timestamp\" type=\"string\"></SimpleField>");
+                    this.SW.WriteLine("<SimpleField name=\"altitudeMode\" type=\"string\"></SimpleField>");
+                    this.SW.WriteLine("</Schema>");
+                    this.SW.WriteLine("<Schema name=\"GNSS\" id=\"GNSS\">");
+                    this.SW.WriteLine("<SimpleField name=\"altitudeMode\" type=\"string\"></SimpleField>");
+                    this.SW.WriteLine("</Schema>");
+                    this.SW.WriteLine("</Document></kml>");
+                    // SW is a field outside the using block, so it must be closed here to release
+                    // the file before the next one opens it.
+                    this.SW.Close();
+                    this.updateList(num1, "Finished");
+                    // The percentage counts finished files. For example, 3 files give 33, 66 and
+                    // then 100.
+                    this.updateProgressbar((num1 + 1) * 100 / this.FileNames.Count);
+                    int num10 = num1 + 1;
+                    if (num10 == this.FileNames.Count)
+                        this.updateLog("All Finished");
+                    num1 = num10;
+                }
+            }
+        }
+
+        private void Btn_Convert_Click(object sender, EventArgs e)
+        {
+            // FileNames and listView_file always hold the same paths, so an empty list means there
+            // is nothing to convert.
+            if (this.listView_file.Items.Count == 0)
+            {
+                this.textBox_detail.Text = "Please Select NMEA File!";
+            }
+            else
+            {
+                if (this.listView_Progress.Items.Count > 0)
+                    this.listView_Progress.Items.Clear();
+                // Walking backwards while AddItemToProgressList inserts at the top leaves the rows
+                // in FileNames order. Row num then belongs to FileNames[num], which updateList
+                // relies on.
+                for (int index = this.FileNames.Count - 1; index >= 0; --index)
+                    this.AddItemToProgressList((index + 1).ToString(), this.FileNames[index], "Pending");
+                // IsBackground lets the process exit without waiting for a conversion in progress.
+                this.ConvertThread = new Thread(new ThreadStart(this.ConvertKML));
+                this.ConvertThread.IsBackground = true;
+                this.ConvertThread.Start();
+            }
+        }
+
+        private void AddItemToProgressList(string count, string file, string status)
+        {
+            ListViewItem listViewItem = new ListViewItem();
+            listViewItem.Text = count;
+            listViewItem.SubItems.Add(file);
+            listViewItem.SubItems.Add(status);
+            this.listView_Progress.Items.Insert(0, listViewItem);
+        }
+
+        private void KMLConverter_Load(object sender, EventArgs e)
+        {
+            // The columns are added at load. updateList writes the status into SubItems[2], the
+            // third column.
+            listView_Progress.Columns.Add("Num");
+            listView_Progress.Columns[0].Width = 40;
+            listView_Progress.Columns.Add("File");
+            listView_Progress.Columns[1].Width = 320;
+            listView_Progress.Columns[1].TextAlign = HorizontalAlignment.Center;
+            listView_Progress.Columns.Add("Status");
+            listView_Progress.Columns[2].Width = 70;
+            listView_Progress.Columns[2].TextAlign = HorizontalAlignment.Center;
+
+            listView_file.Columns.Add("FileName");
+            listView_file.Columns[0].Width = 370;
+
+        }
+
+        private void updateLog(string line)
+        {
+            if (this.InvokeRequired)
+                this.BeginInvoke(new Action<string>(this.updateLog), new object[1] { line }).AsyncWaitHandle.WaitOne(6000);
+            else if (line != "")
+                this.textBox_detail.Text = line;
+        }
+
+        private void updateList(int num, string status)
+        {
+            if (this.InvokeRequired)
+                this.BeginInvoke(new Action<int, string>(this.updateList), new object[2] { num, status }).AsyncWaitHandle.WaitOne(6000);
+            else if (status != "")
+                this.listView_Progress.Items[num].SubItems[2].Text = status;
+        }
+
+        private void updateProgressbar(int num)
+        {
+            if (this.InvokeRequired)
+                this.BeginInvoke(new Action<int>(this.updateProgressbar), new object[1] { num }).AsyncWaitHandle.WaitOne(6000);
+            else
+                this.progressBar1.Value = num;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) 
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -22,6 +22,23 @@ namespace QuaroRo
 
 		public delegate void GSTPDelegate(bool idle);
 
+		public enum Form_Enum
+		{
+			CNR_SIGNAL = 3,
+			COMMAND_TR = 5
+		}
+
+		public enum Version_Enum
+		{
+			GPSOLUTION = 2,
+			MTK = 0,
+			SiRFAV = 1,
+			SiRFIV = 3,
+			GMVE = 8,
+			TM = 9,
+			TMR = 10
+		}
+
 		private ManualResetEvent _shutdownEvent = new ManualResetEvent(initialState: false);
 
 		private ManualResetEvent _pauseEvent = new ManualResetEvent(initialState: true);
@@ -72,7 +89,7 @@ namespace QuaroRo
 
 		private CommandForm TheCommandForm;
 
-		private GMapForm TheMapForm;
+		private MapForm TheMapForm;
 
 		private QuickCommand_Allystar AllystarCMDForm;
 
@@ -376,7 +393,7 @@ namespace QuaroRo
 			TheSkyPlotForm = new SkyPlotForm(this);
 			TheCNRSignalForm = new CNRSignalForm(this);
 			TheCEPForm = new CEPForm(this);
-			TheMapForm = new GMapForm(this);
+			TheMapForm = new MapForm(this);
 			TheChartForm = new Statistic_ChartForm(this);
 			CUSB = new CUSB(this);
 			USBTotalNum = CUSB.deviceNum;
@@ -552,7 +569,7 @@ namespace QuaroRo
 				toolStripComboBoxPort.Items.Clear();
 				for (int j = 0; j < SerialPort.GetPortNames().Length; j++)
 				{
-					toolStripComboBoxPort.Items.Add(SerialPort.GetPortNames()[j].Split(new char[1] { 'M' })[1]);
+					toolStripComboBoxPort.Items.Add(SerialPort.GetPortNames()[j].StartsWith("COM") ? SerialPort.GetPortNames()[j].Split(new char[1] { 'M' })[1] : SerialPort.GetPortNames()[j]);
 				}
 				if (toolStripComboBoxPort.Items.Count >= 1)
 				{
@@ -932,15 +949,15 @@ namespace QuaroRo
 				}
 				if (TheSkyPlotForm.Visible)
 				{
-					TheSkyPlotForm.Invalidate(erase: false);
+					TheSkyPlotForm.Invalidate(invalidateChildren: false);
 				}
 				if (TheCNRSignalForm.Visible)
 				{
-					TheCNRSignalForm.Invalidate(erase: false);
+					TheCNRSignalForm.Invalidate(invalidateChildren: false);
 				}
 				if (TheChartForm.Visible)
 				{
-					TheChartForm.Invalidate(erase: false);
+					TheChartForm.Invalidate(invalidateChildren: false);
 				}
 				if (NMEA.Contains("VTG"))
 				{
@@ -963,7 +980,7 @@ namespace QuaroRo
 						if (TheCEPForm.Visible && GetParse().GetLocation().FixMode >= 2)
 						{
 							TheCEPForm.SetData(GetParse().GetLocation().Latitude, GetParse().GetLocation().NS, GetParse().GetLocation().Longitude, GetParse().GetLocation().EW);
-							TheCEPForm.Invalidate(erase: false);
+							TheCEPForm.Invalidate(invalidateChildren: false);
 						}
 						if (SensorForm != null)
 						{
@@ -971,7 +988,7 @@ namespace QuaroRo
 						}
 						if (SatDetail != null && SatDetail.Visible)
 						{
-							SatDetail.Invalidate(erase: false);
+							SatDetail.Invalidate(invalidateChildren: false);
 							SatDetail.AddSVList();
 						}
 						if (TheChartForm.Visible)
@@ -994,7 +1011,7 @@ namespace QuaroRo
 						}
 						if (TheMapForm != null && IEExist && NMEA != null && TheMapForm.Visible)
 						{
-							TheMapForm.setPosition(parseNMEA.GetLocation().Latitude, parseNMEA.GetLocation().NS, parseNMEA.GetLocation().Longitude, parseNMEA.GetLocation().EW);
+							TheMapForm.UpdateMap(parseNMEA.GetLocation().Latitude, parseNMEA.GetLocation().NS, parseNMEA.GetLocation().Longitude, parseNMEA.GetLocation().EW, 1);
 						}
 						if (NMEA.Split(new char[1] { ',' }).Length > 6 && NMEA != "")
 						{
@@ -1109,7 +1126,7 @@ namespace QuaroRo
 		{
 			toolStripBtnPort.Image = Properties.Resources.COMPort1;
 			StopRecvTimer();
-			TheChartForm.control_File(flag: false);
+			TheChartForm.control_File(status: false);
 			PauseCheckChip();
 			SWComPort.Close();
 			parseNMEA.ResetData();
@@ -1220,7 +1237,7 @@ namespace QuaroRo
 				{
 					SR.Close();
 					SR = null;
-					TheChartForm.control_File(flag: false);
+					TheChartForm.control_File(status: false);
 					SetChip(-1, "");
 					initialValue();
 				}
@@ -1237,7 +1254,7 @@ namespace QuaroRo
 				chipChecked = false;
 				PlayStatus = -1;
 				MapToolControl(flag: false);
-				TheChartForm.control_File(flag: true);
+				TheChartForm.control_File(status: true);
 				toolStripBTNrestart.Enabled = true;
 				if (checkChipThread == null)
 				{
@@ -1359,11 +1376,11 @@ namespace QuaroRo
 			}
 			if (TheChartForm.FileOpened)
 			{
-				TheChartForm.control_File(flag: false);
+				TheChartForm.control_File(status: false);
 			}
 			if (TheMapForm != null)
 			{
-				TheMapForm.ClearCache();
+				TheMapForm.ClearPath();
 			}
 		}
 
@@ -1554,7 +1571,7 @@ namespace QuaroRo
 			hotStartToolStripMenuItem.Text = "Hot Start";
 			if (TheCommandForm != null)
 			{
-				TheCommandForm.changeHexBtn(flag: false);
+				TheCommandForm.changeHexBtn(status: false);
 			}
 			TheCommandForm.DefaultASCII();
 			dRSensorToolStripMenuItem.Visible = false;
@@ -1580,7 +1597,7 @@ namespace QuaroRo
 			hotStartTwoToolStripMenuItem.Visible = false;
 			if (TheCommandForm != null)
 			{
-				TheCommandForm.changeHexBtn(flag: false);
+				TheCommandForm.changeHexBtn(status: false);
 			}
 			dRSensorToolStripMenuItem.Visible = false;
 			stopPositioningToolStripMenuItem.Visible = false;
@@ -1608,7 +1625,7 @@ namespace QuaroRo
 			hotStartTwoToolStripMenuItem.Visible = false;
 			if (TheCommandForm != null)
 			{
-				TheCommandForm.changeHexBtn(flag: true);
+				TheCommandForm.changeHexBtn(status: true);
 			}
 			dRSensorToolStripMenuItem.Visible = false;
 			stopPositioningToolStripMenuItem.Visible = false;
@@ -1636,7 +1653,7 @@ namespace QuaroRo
 				rawDataToolStripMenuItem.Enabled = true;
 				if (TheCommandForm != null)
 				{
-					TheCommandForm.changeHexBtn(flag: false);
+					TheCommandForm.changeHexBtn(status: false);
 				}
 				if (forDevelop)
 				{
@@ -1671,7 +1688,7 @@ namespace QuaroRo
 				rawDataToolStripMenuItem.Enabled = true;
 				if (TheCommandForm != null)
 				{
-					TheCommandForm.changeHexBtn(flag: false);
+					TheCommandForm.changeHexBtn(status: false);
 				}
 				dRSensorToolStripMenuItem.Visible = false;
 				if (forDevelop)
@@ -1701,7 +1718,7 @@ namespace QuaroRo
 				rawDataToolStripMenuItem.Enabled = false;
 				if (TheCommandForm != null)
 				{
-					TheCommandForm.changeHexBtn(flag: false);
+					TheCommandForm.changeHexBtn(status: false);
 				}
 				dRSensorToolStripMenuItem.Visible = false;
 				dRSensorToolStripMenuItem.Visible = false;
@@ -1729,7 +1746,7 @@ namespace QuaroRo
 			hotStartTwoToolStripMenuItem.Visible = false;
 			if (TheCommandForm != null)
 			{
-				TheCommandForm.changeHexBtn(flag: false);
+				TheCommandForm.changeHexBtn(status: false);
 			}
 			dRSensorToolStripMenuItem.Visible = false;
 			stopPositioningToolStripMenuItem.Visible = false;
@@ -2144,7 +2161,7 @@ namespace QuaroRo
 			toolStripComboBoxBaud.Enabled = true;
 			CurrentGPGGA = 0;
 			PlayStatus = 0;
-			TheChartForm.control_File(flag: true);
+			TheChartForm.control_File(status: true);
 			TheNMEAForm.Reset();
 			TheChartForm.resetChart();
 			TheCommandForm.ClearList();
@@ -2707,7 +2724,7 @@ namespace QuaroRo
 			{
 				if (TheMapForm == null && IEExist)
 				{
-					TheMapForm = new GMapForm(this);
+					TheMapForm = new MapForm(this);
 				}
 				TheMapForm.Show();
 				mapToolStripMenuItem.Checked = true;

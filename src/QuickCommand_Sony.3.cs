@@ -1,9 +1,5 @@
 namespace QuaroRo
 {
-    using GMap.NET;
-    using GMap.NET.MapProviders;
-    using GMap.NET.WindowsForms;
-    using GMap.NET.WindowsForms.Markers;
     using QuaroRo.Properties;
     using System;
     using System.Collections;

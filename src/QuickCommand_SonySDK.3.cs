@@ -546,14 +546,5 @@ namespace QuaroRo
             else if (radioBtn_EPE_Enable.Checked)
                 GenerateCMD("AT+GNSSEPE=1");
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

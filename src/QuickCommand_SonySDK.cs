@@ -9,6 +9,38 @@ namespace QuaroRo
 {
     public partial class QuickCommand_SonySDK : Form
     {
+        public delegate void Delegate(string ack);
+
+        private MainForm parentForm;
+        private TreeViewEventArgs tree;
+        private string QueryCMD = "";
+        private int SatOfFW = 0;
+        private string BSSL = "";
+        private int regionSelect = 0;
+        private int ThresSetting = 0;
+
+        private Thread ParsePVTThread;
+        private Thread ParseSENThread;
+        private System.Collections.Generic.List<string> PVTLogAck = new System.Collections.Generic.List<string>();
+        private System.Collections.Generic.List<string> SENLogAck = new System.Collections.Generic.List<string>();
+        private System.Collections.Generic.List<ListViewItem> PvtLogLvi = new System.Collections.Generic.List<ListViewItem>();
+        private System.Collections.Generic.List<ListViewItem> SenLogLvi = new System.Collections.Generic.List<ListViewItem>();
+        private bool outputPVTLOG = false;
+        private bool outputSENLOG = false;
+        private int countPVTLOG = 0;
+        private int countSENLOG = 0;
+        private int totalPVTLOG = 0;
+        private int totalSENLOG = 0;
+        private int pvtLogSize = 0;
+        private int senLogSize = 0;
+
+        public QuickCommand_SonySDK(MainForm frm) : base()
+        {
+            // parentForm is kept to reach the serial port, the chip version and the TX log.
+            this.MdiParent = parentForm = frm;
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Parses one reply line from the module and shows its fields in the matching controls.
         /// Fields are split on commas, with field 0 carrying the reply name. Branches are chosen

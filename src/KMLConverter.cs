@@ -124,12 +124,12 @@ namespace QuaroRo
                     List<string> stringList3 = new List<string>();
                     List<int> intList = new List<int>();
                     List<DateTime> dateTimeList = new List<DateTime>();
-                    // The output keeps everything before the first "nma" and appends "kml". For
+                    // The output is the log's path with its extension changed to "kml". For
                     // example "C:\logs\a.nma" becomes "C:\logs\a.kml".
                     if (index.Contains("nma"))
-                        this.SW = new StreamWriter(index.Split(new string[1] { "nma" }, StringSplitOptions.None)[0] + "kml");
+                        this.SW = new StreamWriter(Path.ChangeExtension(index, "kml"));
                     else if (index.Contains("txt"))
-                        this.SW = new StreamWriter(index.Split(new string[1] { "txt" }, StringSplitOptions.None)[0] + "kml");
+                        this.SW = new StreamWriter(Path.ChangeExtension(index, "kml"));
                     // AutoFlush writes each line straight through to the file.
                     this.SW.AutoFlush = true;
                     this.updateList(num1, "Progress");
@@ -184,6 +184,7 @@ namespace QuaroRo
                                     else if (strArray[5] == "W")
                                         num4 = num8 * -1.0;
                                     num2 = result7;
+                                    str = strArray[9];
                                 }
                                 else
                                     continue;
@@ -191,7 +192,7 @@ namespace QuaroRo
                             else
                                 continue;
                         }
-                        else if (strArray[0].Contains("GSA") && strArray.Length > 18)
+                        else if (strArray[0].Contains("GSA") && strArray.Length > 14)
                         {
                             int index2;
                             // Fields 3 to 14 hold the satellites used. If all twelve are empty the
@@ -213,9 +214,9 @@ namespace QuaroRo
                             if (int.TryParse(strArray[9], out result3) && float.TryParse(strArray[7], out result1) && float.TryParse(strArray[8], out result2))
                             {
                                 // The GGA time is joined to the RMC ddMMyy date and parsed as
-                                // "HHmmss.ffddMMyy". The GGA time must therefore carry exactly two
-                                // fractional digits, or ParseExact throws.
-                                dateTimeList.Add(Convert.ToDateTime((DateTime.ParseExact(earlierTime + strArray[9], "HHmmss.ffddMMyy", CultureInfo.InvariantCulture))));
+                                // "HHmmss.ffddMMyy" or, as MTK receivers send, "HHmmss.fffddMMyy".
+                                // Any other number of fractional digits makes ParseExact throw.
+                                dateTimeList.Add(Convert.ToDateTime((DateTime.ParseExact(earlierTime + strArray[9], new string[2] { "HHmmss.ffddMMyy", "HHmmss.fffddMMyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None))));
                                 flag2 = true;
                             }
                         }
@@ -262,6 +263,9 @@ namespace QuaroRo
                         }
                         ++index3;
                     }
+                    // A no-fix stretch that runs to the end of the log becomes the last NoFix line.
+                    if (str2 != "")
+                        stringList4.Add(str2);
                     // This keeps the coordinates element non-empty when no point was kept.
                     if (str1 == "")
                         str1 = "0,0";
@@ -312,7 +316,7 @@ namespace QuaroRo
                                     this.SW.WriteLine("Dir " + stringList2[index3] + " deg</description>");
                                 this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
                                 if (dateTimeList.Count > 0)
-                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[dateTimeList.Count - 1].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
+                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[index3].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
                                 this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                                 this.SW.WriteLine("</SchemaData></ExtendedData>");
                                 if (doubleList2.Count > 0 && doubleList1.Count > 0)
@@ -361,7 +365,7 @@ namespace QuaroRo
                                     this.SW.WriteLine("Dir " + stringList2[index3] + " deg</description>");
                                 this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
                                 if (dateTimeList.Count > 0)
-                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[dateTimeList.Count - 1].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
+                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[index3].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
                                 this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                                 this.SW.WriteLine("</SchemaData></ExtendedData>");
                                 if (doubleList2.Count > 0 && doubleList1.Count > 0)

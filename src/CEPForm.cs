@@ -178,10 +178,10 @@ namespace QuaroRo
 
                 double lat1 = ce.Latitude * Math.PI / 180.0;
                 double lon1 = ce.Longitude * Math.PI / 180.0;
-                // Radian offsets times 6378137 m give metres. The squares are summed here, then
-                // averaged and square-rooted below.
-                StdX += 6378137 * Math.Cos(MeanY2) * (lat1 - MeanX2) * (6378137 * Math.Cos(MeanY2) * (lat1 - MeanX2));
-                StdY += 6378137 * (lon1 - MeanY2) * 6378137 * (lon1 - MeanY2);
+                // Radian offsets times 6378137 m give metres, east offsets shrunk by cos of the
+                // mean latitude. The squares are summed here, then averaged and square-rooted below.
+                StdX += 6378137 * (lat1 - MeanX2) * (6378137 * (lat1 - MeanX2));
+                StdY += 6378137 * Math.Cos(MeanX2) * (lon1 - MeanY2) * 6378137 * Math.Cos(MeanX2) * (lon1 - MeanY2);
             }
             StdX = StdX / DataArray.Count;
             StdY = StdY / DataArray.Count;

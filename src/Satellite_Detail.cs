@@ -41,9 +41,9 @@ namespace QuaroRo
 		}
 
 		/// <summary>
-		/// Updates rows for the first GetInView() satellites, then removes rows whose PRN no longer
-		/// appears anywhere in the full list. GetInView() must not exceed the list's Count. A value
-		/// of -1 shows as an empty cell.
+		/// Updates rows for the first GetInView() satellites, then removes rows whose PRN and
+		/// constellation no longer appear together in the full list. GetInView() must not exceed
+		/// the list's Count. A value of -1 shows as an empty cell.
 		/// </summary>
 		public void AddSVList()
 		{
@@ -85,7 +85,7 @@ namespace QuaroRo
 				}
 			}
 
-			// The removal check compares PRN only, against every entry of SATList.
+			// A row stays while SATList holds an entry with its PRN and constellation.
 			for(int i = 0; i < listViewSAT.Items.Count; i++)
 			{
 				int j = 0;
@@ -93,7 +93,7 @@ namespace QuaroRo
 				for(j = 0; j < SATList.Count; j++)
 				{
 					sat = ( CSatellite ) SATList[j];
-					if(sat.PRN.ToString( "000" ) == listViewSAT.Items[i].SubItems[1].Text )
+					if(( sat.PRN.ToString( "000" ) == listViewSAT.Items[i].SubItems[1].Text ) && ( checkNationality(listViewSAT.Items[i].SubItems[0].Text) == sat.Nationality ))
 					{
 						existFlag = true;
 						break;

@@ -104,9 +104,9 @@ namespace QuaroRo
                     sw.Write(Acc_Save.ToString("0.###") + ", ");
                     // Signal values other than 1 to 3 write no field, so that row has one column
                     // fewer than the header.
-                    if (Signal_Save == 1) sw.Write("Invalid, ");
-                    else if (Signal_Save == 2) sw.Write("SPS, ");
-                    else if (Signal_Save == 3) sw.Write("DGPS, ");
+                    if (Signal_Save == 1) sw.Write("NF, ");
+                    else if (Signal_Save == 2) sw.Write("2D, ");
+                    else if (Signal_Save == 3) sw.Write("3D, ");
                     sw.Write(MinCN_Save.ToString("0.###") + ", " + MaxCN_Save.ToString("0.###") + ", ");
                     sw.Write(Quaility_Save.ToString() + ", ");
                     sw.Write(SVInUse_Save.ToString() + ", " + SVInView_Save.ToString() + ", ");

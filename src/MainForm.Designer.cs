@@ -799,7 +799,7 @@ namespace QuaroRo
 			}
 			CurrentGPGGA++;
 			toolStripLabelStep.Text = "Step # " + CurrentGPGGA + " of " + TotalGPGGA;
-			if (CurrentGPGGA == TotalGPGGA)
+			if (CurrentGPGGA >= TotalGPGGA)
 			{
 				PlayStatus = 0;
 				SR.DiscardBufferedData();
@@ -2202,8 +2202,8 @@ namespace QuaroRo
 				TheCEPForm.Reset();
 				TheNMEAForm.Reset();
 				TheCEPForm.SetStopWatch(0);
+				parseNMEA = new ParseNMEAClass(this);
 			}
-			parseNMEA = new ParseNMEAClass(this);
 			PlayStatus = 1;
 			RecvTimer.Interval = readLogTime;
 			StartRecvTimer();

@@ -6,7 +6,7 @@ cd "$(dirname "$0")"
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd out
 set +e
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" QuaroRo.Tests.dll -noappdomain -xml test-results.xml "$@"
+MONO_IOMAP=all xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" QuaroRo.Tests.dll -noappdomain -parallel none -xml test-results.xml "$@"
 status=$?
 set -e
 total=$(grep -o 'total="[0-9]*"' test-results.xml | head -1 | tr -dc 0-9)

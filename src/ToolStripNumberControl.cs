@@ -9,6 +9,8 @@ namespace QuaroRo
     {
         public ToolStripNumberControl() : base(new NumericUpDown())
         {
+            // The width comes from the designer's Size, not from the control's preferred size.
+            AutoSize = false;
         }
 
         public NumericUpDown NumericUpDownControl

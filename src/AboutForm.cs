@@ -16,7 +16,7 @@ namespace QuaroRo
         {
             InitializeComponent();
             labelName.Text = Application.ProductName;
-            labelVersion.Text = "Version " + Application.ProductVersion;
+            labelVersion.Text = "Version " + typeof(AboutForm).Assembly.GetName().Version;
         }
 
         private void InitializeComponent()

@@ -458,12 +458,12 @@ namespace QuaroRo
                                 tempbuff = "$" + tempbuff.Split('$')[tempbuff.Split('$').Length - 1];
                         }
 
+                        if (RecvRawBuffer != "")
+                            RecvRawBuffer = RecvRawBuffer.Substring(end_index + 1);
                         if (tempbuff != "")
                         {
                             parentForm.UpdateAll(tempbuff);
                         }
-                        if (RecvRawBuffer != "")
-                            RecvRawBuffer = RecvRawBuffer.Substring(end_index + 1);
 
                     }
                     else

@@ -1393,7 +1393,7 @@ namespace QuaroRo
                 if (msg.Contains("PHD,0A,05") && tree.Node.Text == "Query Firmware Version")
                 { 
                     ReturnTextBox.Text = msg;
-                    FWtextBox.Text = msg.Split(',')[5]; 
+                    FWtextBox.Text = msg.Split(',')[5].Split('*')[0]; 
                 }
                 else if (msg.Contains("PHD,06,0C"))
                 {

@@ -41,13 +41,10 @@ int CloseHandle(int h)
 	return close(h) == 0;
 }
 
-/* Like a port with read timeouts: waits briefly, succeeds with *read = 0 when nothing arrived (also when
-   a signal, e.g. Mono's garbage collector stopping the thread, cut the wait short). */
+/* Like a port with read timeouts: waits briefly, succeeds with *read = 0 when nothing arrived. */
 int ReadFile(int h, void *buf, int len, int *read, void *overlapped)
 {
 	long n = tty_read(h, buf, len);
-	if (n < 0 && errno == EINTR)
-		n = 0;
 	*read = n > 0 ? n : 0;
 	return n >= 0;
 }

@@ -25,7 +25,8 @@ static inline int tty_open(const char *path, unsigned baud)
 	return fd;
 }
 
-/* Waits up to 50 ms for input and reads what is there: bytes read, 0 when nothing came, -1 on error. */
+/* Waits up to 50 ms for input and reads what is there: bytes read, 0 when nothing came (also when a signal,
+   e.g. Mono's garbage collector stopping the thread, cut the wait short), -1 on error. */
 static inline long tty_read(int fd, void *buf, unsigned long len)
 {
 	struct pollfd p = { fd, POLLIN, 0 };
@@ -35,5 +36,7 @@ static inline long tty_read(int fd, void *buf, unsigned long len)
 		return -1;
 	}
 	r = poll(&p, 1, 50);
+	if (r < 0 && errno == EINTR)
+		return 0;
 	return r > 0 ? read(fd, buf, len) : r;
 }

@@ -524,7 +524,7 @@ namespace QuaroRo
 			res = System.Text.Encoding.Default.GetString(recv);
 			if (res != "-1")
 			{
-				for (int i = 0; i < res.Length; i++)
+				for (int i = 0; i < recv.Length; i++)
 					strbuffer = strbuffer + String.Format("{0:X2}", recv[i]);
 				if (!DoNextEPO(strbuffer))
 				{

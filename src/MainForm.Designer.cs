@@ -2290,7 +2290,7 @@ namespace QuaroRo
 				{
 					frm_A = new AGPSForm_Allystar(this);
 					frm_A.ShowDialog();
-					SWComPort.AGNSSing = true;
+					SWComPort.AGNSSing = false;
 				}
 				else if (chipVersion == 4 || chipVersion == 5)
 				{

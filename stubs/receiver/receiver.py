@@ -117,6 +117,7 @@ class Port:
             self.wait_read = False
         if isinstance(data, str):
             data = data.encode('ascii', 'replace')
+        self.left += len(data) if self.left else 0  # written after check_reader's sample
         try:
             while data:
                 data = data[os.write(self.master, data):]

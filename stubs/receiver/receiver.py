@@ -18,7 +18,7 @@ Family modules in this folder (mtk.py, allystar.py, ...) are imported at start a
   @options                           add command-line options.  fn(argparse_parser)
 Replies: port.write(text_or_bytes, alone=False); alone=True keeps later output out of the read
 that takes this reply (rule (c) for '+' replies). Builders: rx.nmea(body), rx.plus(body).
-State: rx.settings (talker, eol, debug, quality, fw, systems, ...), rx.t (epoch time), rx.running,
+State: rx.settings (talker, eol, debug, quality, dgps, fw, systems, ...), rx.t (epoch time), rx.running,
 rx.fix, rx.lat/lon/alt, rx.speed/course, rx.bias_ns, rx.sats (Sat: system, prn, talker, sid, az, el,
 cn0, tracked, used, ecef, range, rate). Actions: rx.restart(kind), rx.stop(), rx.add_port(link, family).
 """
@@ -275,7 +275,7 @@ class Receiver:
     def __init__(self, args):
         self.args, self.family = args, args.family
         self.settings = {'talker': 'GN', 'eol': '\r\n', 'debug': False, 'geoid': 36.7, 'fw': '', 'systems': [],
-                         'quality': 1, 'caption': 'GNSS Receiver Simulator'}
+                         'quality': 1, 'dgps': ',', 'caption': 'GNSS Receiver Simulator'}
         self.ports, self.sats = [], constellation()
         self.lat, self.lon, self.alt, self.speed, self.course = args.lat, args.lon, args.alt, 0.0, 0.0
         self.err = [0.0, 0.0, 0.0]
@@ -375,8 +375,9 @@ class Receiver:
             la = '%02d%07.4f,%s' % (int(abs(lat)), (abs(lat) % 1) * 60, 'N' if lat >= 0 else 'S')
             lo = '%03d%07.4f,%s' % (int(abs(lon)), (abs(lon) % 1) * 60, 'E' if lon >= 0 else 'W')
             kn, crs = self.speed * 1.943844, '%.2f' % self.course
-            out.append(self.nmea('%sGGA,%s,%s,%s,%d,%02d,%.2f,%.1f,M,%.1f,M,,' % (
-                tk, hms, la, lo, self.settings['quality'], len(inuse), hdop, self.args.alt + self.err[2], self.settings['geoid'])))
+            out.append(self.nmea('%sGGA,%s,%s,%s,%d,%02d,%.2f,%.1f,M,%.1f,M,%s' % (
+                tk, hms, la, lo, self.settings['quality'], len(inuse), hdop, self.args.alt + self.err[2], self.settings['geoid'],
+                self.settings['dgps'])))
         else:
             out.append(self.nmea('%sGGA,%s,,,,,0,00,99.99,,M,,M,,' % (tk, hms)))
         for name in systems:

@@ -133,12 +133,13 @@ namespace QuaroRo
             comboBoxNMEABaud.Enabled = true;
             // While the main form's port is connected, the saved port and baud rate are
             // preselected and locked. Each combo box is locked only if its saved value is in its
-            // list.
+            // list. The saved port is "COM" followed by the name the main form lists, which is
+            // "COM3" on Windows but "COM/dev/ttyS3" under Mono, so it is matched by its end.
             if (parentForm.GetSWPort().GetStatus() == 1)
             {
                 for (int i = 0; i < comboBoxCOMPort.Items.Count; i++)
                 {
-                    if (Properties.Settings.Default.COM == comboBoxCOMPort.Items[i].ToString())
+                    if (Properties.Settings.Default.COM.EndsWith(comboBoxCOMPort.Items[i].ToString()))
                     {
                         comboBoxCOMPort.SelectedIndex = i;
                         comboBoxCOMPort.Enabled = false;
@@ -268,7 +269,7 @@ namespace QuaroRo
 
             // If the main form has the selected port connected, it is disconnected first so the
             // library can open the same port.
-            if(Properties.Settings.Default.COM == comboBoxCOMPort.Items[comboBoxCOMPort.SelectedIndex].ToString() && parentForm.GetSWPort()!= null && parentForm.GetSWPort().GetStatus() == 1)
+            if(Properties.Settings.Default.COM.EndsWith(comboBoxCOMPort.Items[comboBoxCOMPort.SelectedIndex].ToString()) && parentForm.GetSWPort()!= null && parentForm.GetSWPort().GetStatus() == 1)
             {
                 //Disconnect COM port
                 parentForm.toolStripBtnPort.PerformClick();
@@ -289,8 +290,9 @@ namespace QuaroRo
             
             // One callback feeds both bars. Values go to the agent bar until it reports 100, then
             // every later value goes to the firmware bar. For example, 40, 100, 10, 55 puts the
-            // agent bar at 100 and the firmware bar at 55.
-            progressHandler = (int value) =>
+            // agent bar at 100 and the firmware bar at 55. The library calls it on the flash
+            // thread, so the bars are set on the UI thread (Mono paints on the calling thread).
+            progressHandler = (int value) => BeginInvoke((Action)(() =>
             {
                 if(Step == 0)
                 {
@@ -302,7 +304,7 @@ namespace QuaroRo
                 {
                     progressBarROM.Value = value;
                 }
-            };            
+            }));
 
             System.GC.Collect();
             GC.WaitForPendingFinalizers();

@@ -474,14 +474,6 @@ namespace QuaroRo
                 //ファームをダウンロードする前に受信処理を中止する
                 parentForm.GetSWPort().PauseRecieve();
 
-                //ファームのDelete指令を送る場合
-                if (checkBox_ERASE_FIRMWARE.Checked)
-                {
-                    // The erase is given 1 s before the images are read and the transfer starts.
-                    sendFer();
-                    Thread.Sleep(1000);
-                }
-
                 //
                 byte[] bFileImg1;
                 byte[] bFileImg2;
@@ -534,6 +526,16 @@ namespace QuaroRo
                     }
                 }
                 updateLog("### load FIRMWARE4 completed [" + textBox_FIRMWARE4.Text + "]");
+
+                //ファームのDelete指令を送る場合
+                if (checkBox_ERASE_FIRMWARE.Checked)
+                {
+                    // The erase goes out only once all four images were read, so a file that
+                    // cannot be read leaves the module as it was. It is given 1 s before the
+                    // transfer starts.
+                    sendFer();
+                    Thread.Sleep(1000);
+                }
                
                 //以前のデータがあるかもしれないので、いちおうここでも受信処理を中止しておく
                 parentForm.GetSWPort().PauseRecieve();
@@ -630,8 +632,11 @@ namespace QuaroRo
                 checkExceptionError(ex.Message);
                 e.Cancel = true;    //キャンセルしちゃう
             }
-            // Receiving resumes here after success or after an exception.
-            parentForm.GetSWPort().ResumeRecieve();
+            finally
+            {
+                // Receiving resumes however the download ended, a failed step included.
+                parentForm.GetSWPort().ResumeRecieve();
+            }
         }
 
 

@@ -548,13 +548,6 @@ namespace QuaroRo
             {
                 // Normal receiving is paused so the replies read below reach this transfer code.
                 parentForm.GetSWPort().PauseRecieve();
-                if (checkBox_ERASE_FIRMWARE.Checked)
-                {
-                    // Erase is sent before the files are checked. A missing file therefore still
-                    // leaves the module erased.
-                    sendFer();
-                    System.Threading.Thread.Sleep(1000);
-                }
                 // Only existence is checked here. Empty paths fail the same way. FileIsExist makes
                 // the completion handler show the missing-file message instead of the failure one.
                 if (!System.IO.File.Exists(textBox_FIRMWARE1.Text) ||
@@ -566,6 +559,13 @@ namespace QuaroRo
                     FileIsExist = false;
                     e.Cancel = true;
                     return;
+                }
+                // Erase is sent only once the files are known to exist, so a missing file leaves
+                // the module as it was.
+                if (checkBox_ERASE_FIRMWARE.Checked)
+                {
+                    sendFer();
+                    System.Threading.Thread.Sleep(1000);
                 }
 
                 byte[] loadHImg,
@@ -645,9 +645,10 @@ namespace QuaroRo
                 int ubinCounts = ubinCounts =
                     (int)Math.Ceiling((double)ubinImg.GetLength(0) / (double)TRANSFER_PACKET_SDK_SIZE);
 
-                // The maximum counts every firmware packet and every user binary packet plus three
-                // extra steps. With 8 KiB packets, a 20000-byte block adds ceil(20000/8192) = 3.
-                maxIndicator = loadHCounts + loadACounts + loadConfCounts + loadCCounts + 1 + 1 + ubinCounts + 1;
+                // The maximum counts every firmware packet and every user binary packet plus the
+                // EXEC step, the steps that report progress. With 8 KiB packets, a 20000-byte
+                // block adds ceil(20000/8192) = 3.
+                maxIndicator = loadHCounts + loadACounts + loadConfCounts + loadCCounts + 1 + ubinCounts;
                 numIndicator = 0;
                 updateLog("### Start FIRMWARE Block1");
                 firstPackage = true;
@@ -712,8 +713,6 @@ namespace QuaroRo
                 System.Threading.Thread.Sleep(1000);
                 updateLog("### Finish User Binary Download");
 
-                parentForm.GetSWPort().ResumeRecieve();
-
                 //forDevelopモードに切り替え
                 parentForm.forDevelop = false;
                 parentForm.SetChip(parentForm.chipVersion, "");
@@ -723,6 +722,12 @@ namespace QuaroRo
             {
                 checkExceptionError(ex.Message);
                 e.Cancel = true;
+            }
+            finally
+            {
+                // Receiving resumes however the download ended, so the main window hears the
+                // receiver again without reopening the port.
+                parentForm.GetSWPort().ResumeRecieve();
             }
         }
 

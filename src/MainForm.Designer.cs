@@ -2335,6 +2335,11 @@ namespace QuaroRo
 					DownloadROMForm_Allystar downloadROMForm_Allystar = new DownloadROMForm_Allystar(this, USBTotalNum);
 					downloadROMForm_Allystar.ShowDialog();
 				}
+				else if ((chipVersion == 4 || chipVersion == 5 || chipVersion == 6) && forDevelop)
+				{
+					DownloadROMForm_Sony downloadROMForm_Sony = new DownloadROMForm_Sony(this);
+					downloadROMForm_Sony.ShowDialog();
+				}
 				else if (chipVersion == 4 || chipVersion == 5 || chipVersion == 6)
 				{
 					DownloadROMForm_Sony_SDK downloadROMForm_Sony_SDK = new DownloadROMForm_Sony_SDK(this);

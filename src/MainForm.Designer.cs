@@ -849,7 +849,7 @@ namespace QuaroRo
 					{
 						sonyACK = NMEA.Substring(1);
 					}
-					if (NMEA.Contains("Done") || NMEA.Contains("Err") && !NMEA.Contains("GALG") && !NMEA.Contains("GEMG") && !NMEA.Contains("LALG") && !NMEA.Contains("LEMG"))
+					if ((NMEA.Contains("Done") || NMEA.Contains("Err")) && !NMEA.Contains("GALG") && !NMEA.Contains("GEMG") && !NMEA.Contains("LALG") && !NMEA.Contains("LEMG"))
 					{
 						if (sonyACK != "")
 						{

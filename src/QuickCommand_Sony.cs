@@ -135,8 +135,7 @@ namespace QuaroRo
         private void GenerateCMD(string cmd)
         {
             // Every generated command ends with a new line, so the text box can be written to the
-            // port as-is. Send splits injection commands on "\r\n", which is what
-            // Environment.NewLine is on Windows.
+            // port as-is. Send splits injection commands on the same new line.
             cmd += System.Environment.NewLine;
             textBox_TX.Text = cmd;
         }
@@ -255,7 +254,7 @@ namespace QuaroRo
                     parentForm.inputTx(textBox_TX.Text);
                 }
                 else
-                    if (SatDataINJ != null) parentForm.GetSWPort().Write(textBox_TX.Text.Split(new string[] { "\r\n" }, StringSplitOptions.None)[0] + Environment.NewLine);
+                    if (SatDataINJ != null) parentForm.GetSWPort().Write(textBox_TX.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None)[0] + Environment.NewLine);
             }
         }
 
@@ -292,7 +291,7 @@ namespace QuaroRo
             }
             // This check is separate from the GPTC check, so a message containing both markers
             // updates both groups.
-            if (msg.Contains("GTR"))
+            if (msg.Contains("GTR") && payload.Split(',').Length > 1)
             {
                 // The payload is expected as "C/N,Doppler Hz". The second field can still carry
                 // the line ending that came with the reply.

@@ -202,7 +202,7 @@ namespace QuaroRo
                         if (value[1] == "1") label_UTC_action.Text = "Valid";
                         else label_UTC_action.Text = "Invalid";
 
-                        if (value.Length > 8)
+                        if (value.Length > 9)
                         {
                             label_UTC_A0.Text       = value[2];
                             label_UTC_A1.Text       = value[3];
@@ -301,7 +301,7 @@ namespace QuaroRo
                     }
                     else if (ack.Contains("GNSSUTC,"))
                     {
-                        if (value.Length > 3)
+                        if (value.Length > 6)
                         {
                             // Only a first field longer than three characters, a full year, fills
                             // the time boxes. A shorter first field leaves them unchanged.

@@ -186,7 +186,7 @@ namespace QuaroRo
         public void getXSRAWData(string str)
         {
             string[] strArray = str.Split(',');
-            if (strArray.Length > 15)
+            if (strArray.Length > 16)
             {
                 int i = 0;
                 int tmpSystemID = 0, tmpSatelliteID = 0;

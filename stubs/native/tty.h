@@ -34,6 +34,8 @@ static inline long tty_read(int fd, void *buf, unsigned long len)
 		errno = EBADF;
 		return -1;
 	}
-	r = poll(&p, 1, 50);
+	do
+		r = poll(&p, 1, 50);
+	while (r < 0 && errno == EINTR);	/* a signal (Mono's garbage collector sends them) is no read error */
 	return r > 0 ? read(fd, buf, len) : r;
 }

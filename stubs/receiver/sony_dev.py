@@ -13,7 +13,7 @@ def _setup(rx):
 
 @command(F, '@VER')
 def version(rx, port, cmd):
-    port.write(rx.settings['fw'] + '\r\n[VER] Done\r\n')
+    port.write('\r\n' + rx.settings['fw'] + '\r\n[VER] Done\r\n')  # fresh line: see quick_sony.done
 
 
 @on_connect(F)
@@ -26,10 +26,10 @@ def banner(rx, port):
 @command(F, '@GSTP')
 def stop(rx, port, cmd):
     rx.stop()
-    port.write('[GSTP] Done\r\n')
+    port.write('\r\n[GSTP] Done\r\n')
 
 
 @command(F, '@GCD', '@GSW', '@GSR', '@GSP')
 def restart(rx, port, cmd):
     rx.restart(KIND[cmd[1:4].upper()])
-    port.write('[%s] Done\r\n' % cmd[1:4].upper())
+    port.write('\r\n[%s] Done\r\n' % cmd[1:4].upper())

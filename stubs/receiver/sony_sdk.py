@@ -12,7 +12,7 @@ def _setup(rx):
 
 @command(F, 'AT+GNSSVERS?')
 def version(rx, port, cmd):
-    port.write(rx.plus('GNSSVERS,' + rx.settings['fw']), alone=True)
+    port.write(rx.plus('GNSSVERS,%s,OK' % rx.settings['fw']), alone=True)
 
 
 @command(F, 'AT+GNSSSTART')

@@ -57,7 +57,7 @@ namespace QuaroRo
             // Passing false overwrites any file with the same name.
             SW = new StreamWriter(FilePath, false, Encoding.ASCII); 
             SW.AutoFlush = true;
-            SW.WriteLine("Time,Temp,ACC_X,ACC_Y,ACC_Z,ANG_X,ANG_Y,ANG_Z,Roll,Pitch,Heading,Calibration");
+            SW.WriteLine("Time,Temp,ACC_X,ACC_Y,ACC_Z,ANG_X,ANG_Y,ANG_Z,Pitch,Roll,Heading,Calibration");
         }
 
         /// <summary>
@@ -261,9 +261,10 @@ namespace QuaroRo
 
                     //Speedo
                     Image S = Properties.Resources.pointer;
-                    // 1.5 degrees of pointer per unit: 100 shown turns the pointer 150°. The angle
-                    // follows the unit shown, so the same speed sits lower on the dial in mph.
-                    S = RotateImageByAngle(S, Speed_get * 1.5f);
+                    // The upright pointer marks 100 on the dial, whose 0 and 200 sit 135° to either
+                    // side: 1.35 degrees per unit. The angle follows the unit shown, so the same
+                    // speed sits lower on the dial in mph.
+                    S = RotateImageByAngle(S, Speed_get * 1.35f - 135f);
                     pictureBox_Pointer.Image = mergeSpeedo(S);
 
                 }
@@ -380,7 +381,7 @@ namespace QuaroRo
 
             Bitmap image1 = new Bitmap(pictureBox_Speedo.Image);
             Bitmap image2 = new Bitmap(pointer);
-            Bitmap finalImage = new Bitmap(1200, 1200);
+            Bitmap finalImage = new Bitmap(image1.Width, image1.Height);
 
             images.Add(image1);
             images.Add(image2);

@@ -262,7 +262,7 @@ namespace QuaroRo
             this.radioBtnGSP.Name = "radioBtnGSP";
             this.radioBtnGSP.Size = new System.Drawing.Size(90, 17);
             this.radioBtnGSP.TabIndex = 4;
-            this.radioBtnGSP.Text = "Full Cold Start";
+            this.radioBtnGSP.Text = "Hot Start for Pos";
             this.radioBtnGSP.UseVisualStyleBackColor = true;
             // 
             // radioBtnFullColdStart

@@ -40,8 +40,8 @@ namespace QuaroRo
                parentForm.chipVersion == (int)ChipVersion.CSR  ||
                parentForm.chipVersion == (int)ChipVersion.MTK)
             {
-                // radioBtnFullColdStart and radioBtnGSP share one position and one caption in the
-                // designer, so each branch makes at most one of them visible.
+                // radioBtnFullColdStart and radioBtnGSP share one position in the designer, so each
+                // branch makes at most one of them visible.
                 radioBtnFullColdStart.Visible = true;
                 radioBtnGSP.Visible           = false;
                 radioBtnHotStart.Text         = "Hot Start";
@@ -287,7 +287,7 @@ namespace QuaroRo
                         break;
                     }
 
-                    labelTime.Text = responT_sec.ToString("0.##");
+                    BeginInvoke(new Action<string>(t => labelTime.Text = t), responT_sec.ToString("0.##"));
                     CLocation loc = parentForm.GetParse().GetLocation();
                     // A position counts only when quality is 1 or 2 and the parent form has also
                     // flagged a fix.
@@ -333,8 +333,8 @@ namespace QuaroRo
                 
                 SW_TTFF.Stop();
                 String spend_time = (SW_TTFF.Elapsed.TotalMilliseconds / 1000.0).ToString("0.##");
-                labelTime.Text = spend_time;
-                AddItemToList(GetTestType(TestType), TestCount.ToString(), spend_time);
+                BeginInvoke(new Action<string>(t => labelTime.Text = t), spend_time);
+                BeginInvoke(new Action<string, string, string>(AddItemToList), GetTestType(TestType), TestCount.ToString(), spend_time);
 
                 GetLoc = true;
                 Stopwatch WaitTime = new Stopwatch();
@@ -346,7 +346,7 @@ namespace QuaroRo
                     {
                         while (WaitTime.Elapsed.TotalSeconds < wait_time)
                         {
-                            setWaitTime(WaitTime.Elapsed.TotalSeconds, wait_time);
+                            BeginInvoke(new Action<double, int>(setWaitTime), WaitTime.Elapsed.TotalSeconds, wait_time);
                             Thread.Sleep(50);
                         }
                     }
@@ -355,18 +355,18 @@ namespace QuaroRo
                 {
                     while (WaitTime.Elapsed.TotalSeconds < wait_time)
                     {
-                        setWaitTime(WaitTime.Elapsed.TotalSeconds, wait_time);
+                        BeginInvoke(new Action<double, int>(setWaitTime), WaitTime.Elapsed.TotalSeconds, wait_time);
                         Thread.Sleep(50);
                     }
                 }
 
                 WaitTime.Reset();
 
-                toolStripLabel_WaitTime.Text = "";
+                BeginInvoke(new Action(() => toolStripLabel_WaitTime.Text = ""));
             }
 
             GetLoc = false;
-            btnTest.Text = "Start Test";
+            BeginInvoke(new Action(() => btnTest.Text = "Start Test"));
             setRemainLabel("N/A");
             TestCount = 0;
             TTFFThread.Abort();

@@ -22,17 +22,13 @@ checksum (2) of all before it.
 """
 import os, random, sys, time
 
+sys.path.insert(0, os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'receiver'))
+sys.dont_write_bytecode = True
+from receiver import fletcher  # noqa: E402
+
 GPS_EPOCH = 315964800  # 1980-01-06 in Unix seconds
 LEAP = 18              # GPS - UTC
 BDS_WEEKS, BDS_SECONDS = 1356, 14  # BeiDou time starts 1356 weeks after GPS time, 14 s behind
-
-
-def fletcher(data):
-    a = b = 0
-    for x in data:
-        a = (a + x) & 0xFF
-        b = (b + a) & 0xFF
-    return bytes((a, b))
 
 
 def gps_now():

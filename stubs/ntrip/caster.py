@@ -8,6 +8,7 @@ import argparse, base64, math, os, select, signal, socketserver, sys, time
 sys.path.insert(0, os.path.join(os.path.dirname(os.path.abspath(__file__)), '..', 'receiver'))
 sys.dont_write_bytecode = True
 from receiver import constellation, ecef  # noqa: E402
+from rtcm import crc24q  # noqa: E402
 
 LIGHT_MS = 299792.458  # m
 
@@ -18,17 +19,6 @@ def pack(fields):
     for width, value in fields:
         v, n = v << width | value & ((1 << width) - 1), n + width
     return (v << -n % 8).to_bytes((n + 7) // 8, 'big')
-
-
-def crc24q(data):
-    crc = 0
-    for b in data:
-        crc ^= b << 16
-        for _ in range(8):
-            crc <<= 1
-            if crc & 0x1000000:
-                crc ^= 0x1864CFB
-    return crc & 0xFFFFFF
 
 
 def frame(msg):

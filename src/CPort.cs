@@ -277,7 +277,7 @@ namespace QuaroRo
                 VTGbuff = tempDataQueue.Dequeue();
 
                 if (DebugMode)
-                    BW.Write(Encoding.ASCII.GetString(VTGbuff));
+                    BW.Write(VTGbuff);
 
                 if (parentForm.forDevelop == true)
                 {
@@ -599,7 +599,7 @@ namespace QuaroRo
         }
         /// <summary>
         /// A failed serial read returns the two bytes of the text "-1" rather than throwing. A USB
-        /// read returns the whole fixed-size buffer, whatever count the driver reported.
+        /// read returns the bytes the driver reported.
         /// </summary>
         public byte[] Read(int NumBytes)
         {

@@ -108,13 +108,14 @@ namespace QuaroRo
         }
 
         /// <summary>
-        /// Returns the whole buffer. Bytes past rec_buffer_count stay zero.
+        /// Returns the rec_buffer_count bytes the driver read.
         /// </summary>
         public byte[] Read(int MAX_LENGTH)
         {
             inbuffer = new byte[MAX_LENGTH];
             rec_buffer_count = 0;
             ReadFromDriver(handler, inbuffer, ref rec_buffer_count, inbuffer.Length);
+            Array.Resize(ref inbuffer, (int)rec_buffer_count);
             return inbuffer;
         }
 

@@ -2534,6 +2534,7 @@ namespace QuaroRo
 				SWComPort.Write(text);
 				Thread.Sleep(10);
 				empty = "PHD,0A,05,,A";
+				num = 0;
 				for (int j = 0; j < empty.Length; j++)
 				{
 					num ^= Convert.ToByte(empty[j]);
@@ -2543,6 +2544,7 @@ namespace QuaroRo
 			}
 			if (empty != "")
 			{
+				num = 0;
 				for (int k = 0; k < empty.Length; k++)
 				{
 					num ^= Convert.ToByte(empty[k]);
@@ -3152,6 +3154,12 @@ namespace QuaroRo
 
 		public void inputRx(string RxMSG)
 		{
+			if (InvokeRequired)
+			{
+				Delegate method = inputRx;
+				Invoke(method, RxMSG);
+				return;
+			}
 			TheCommandForm.InsertRxMsg(RxMSG);
 		}
 

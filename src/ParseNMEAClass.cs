@@ -468,8 +468,6 @@ namespace QuaroRo
                 }
                 else if (nmea.Contains("GCD") || nmea.Contains("GSR") || nmea.Contains("GSW") || nmea.Contains("GSP"))
                     ProcessStartup(str);
-                else if (nmea.Contains("GSTP"))
-                    ProcessStartup(nmea);
                 else if (nmea.Contains("PSWITXT,START"))
                     ProcessStartup(nmea);
 

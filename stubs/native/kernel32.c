@@ -56,13 +56,12 @@ int WriteFile(int h, const void *buf, int len, int *written, void *overlapped)
 	return n >= 0;
 }
 
-/* PURGE_TXABORT 1 and PURGE_TXCLEAR 4 drop pending output, PURGE_RXABORT 2 and PURGE_RXCLEAR 8 pending input. */
+/* PURGE_RXABORT 2 and PURGE_RXCLEAR 8 drop pending input. PURGE_TXABORT 1 and PURGE_TXCLEAR 4 find no pending
+   output: the program's WriteFile is synchronous, its bytes are on the line when it returns (on a pty a TCOFLUSH
+   would take them back from the other end's unread input). */
 int PurgeComm(int h, unsigned flags)
 {
-	int tx = flags & 5, rx = flags & 10;
-	if (!tx && !rx)
-		return 1;
-	return tcflush(h, tx && rx ? TCIOFLUSH : tx ? TCOFLUSH : TCIFLUSH) == 0;
+	return !(flags & 10) || tcflush(h, TCIFLUSH) == 0;
 }
 
 unsigned GetLastError(void)

@@ -194,7 +194,8 @@ class Port:
         texts = table(self.family)['text']
         for cmd in cmds:
             up = cmd.upper()
-            best = max((p for p in texts if up.startswith(p)), key=len, default=None)
+            best = max((p for p in texts if up.startswith(p) and ('$' in line or p[:1] == '@' or p[:2] == 'AT')),
+                       key=len, default=None)  # PMTK, PHD... only inside $...*hh
             log('<- %s%s' % (cmd, '' if best else '  (no handler)'))
             if best:
                 texts[best](self.rx, self, cmd)

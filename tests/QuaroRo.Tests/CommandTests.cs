@@ -40,7 +40,7 @@ namespace QuaroRo.Tests
                     list.Items.Cast<string>());
 
                 foreach (var (answer, frame) in new[] { ("Yes", "F1 D9 06 10 01 00 01 18 62"), ("No", "F1 D9 06 10 01 00 00 17 61") })
-                    Assert.Equal(frame, string.Join(" ", LinkTests.Sent(pty, () => LinkTests.Answer(answer, null, () => NmeaLog.Click(form, "toolStripButtonEPH")), 1000).Select(c => ((int)c).ToString("X2"))));
+                    Assert.Equal(frame, string.Join(" ", LinkTests.Sent(pty, () => NmeaLog.Answer(answer, null, () => NmeaLog.Click(form, "toolStripButtonEPH")), 1000).Select(c => ((int)c).ToString("X2"))));
                 pty.Write(new byte[] { 0xF1, 0xD9, 0x05, 0x01, 0x02, 0x00, 0x06, 0x10, 0x1E, 0x47 });
                 NmeaLog.Pump(() => list.Items.Count == 7, 2000);
                 Assert.Equal("Rx: F1 D9 05 01 02 00 06 10 1E 47", list.Items[6]);

@@ -41,29 +41,6 @@ namespace QuaroRo.Tests
             return reader.Result;
         }
 
-        /// <summary>Runs the click and answers the dialog it opens (file name typed, then the button).</summary>
-        internal static void Answer(string button, string fileName, Action click)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") || f.GetType().FullName.Contains("MessageBoxForm"));
-                if (dialog == null) return;
-                timer.Stop();
-                if (fileName != null)
-                    dialog.Controls.OfType<ComboBox>().First(c => c.Focused).Text = fileName;
-                Controls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
-            };
-            timer.Start();
-            click();
-            timer.Dispose();
-        }
-
-        static IEnumerable<Control> Controls(Control c)
-        {
-            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Controls(x)));
-        }
-
         static void Click(MainForm form, string name)
         {
             NmeaLog.Click(form, name);
@@ -180,7 +157,7 @@ namespace QuaroRo.Tests
                 for (int i = 0; i < ways.Length; i++)
                 {
                     string file = Path.Combine(dir, i + ".nma");
-                    Assert.Equal(ways[i].Item3, Sent(pty, () => Answer("Save", file, () => Click(form, ways[i].Item1)), 1500));
+                    Assert.Equal(ways[i].Item3, Sent(pty, () => NmeaLog.Answer("Save", file, () => Click(form, ways[i].Item1)), 1500));
                     string[] epoch = NmeaLog.Epoch(i, true).ToArray();
                     pty.Write(string.Concat(epoch.Select(s => s + "\r\n")));
                     NmeaLog.Pump(() => form.GetParse().GetInView() == 4, 3000);
@@ -192,7 +169,7 @@ namespace QuaroRo.Tests
                 }
                 // Debug: on command, every byte that arrives (text and binary alike), off command.
                 string debug = Path.Combine(dir, "debug.nma");
-                Assert.Equal("$PMTK299,1*2D\n", Sent(pty, () => Answer("Save", debug, () => Click(form, "toolStripBtnRecordDebugMsg")), 1500));
+                Assert.Equal("$PMTK299,1*2D\n", Sent(pty, () => NmeaLog.Answer("Save", debug, () => Click(form, "toolStripBtnRecordDebugMsg")), 1500));
                 byte[] raw = Encoding.ASCII.GetBytes("dbg 1\r\n" + NmeaLog.S("PMTK001,299,3") + "\r\n").Concat(new byte[] { 0xF1, 0xD9, 0x05, 0x01, 0x02, 0x00, 0x02, 0x01, 0x0B, 0x30 }).ToArray();
                 pty.Write(raw);
                 NmeaLog.Pump(() => false, 500);

@@ -85,20 +85,35 @@ namespace QuaroRo.Tests
         }
 
         /// <summary>Opens the program's file dialog with the click and answers it with the path.</summary>
-        public static void OpenWith(string path, Action click)
+        /// <summary>
+        /// Runs the click and answers the dialog it opens: the file name typed into the dialog's name box (the
+        /// editable combo box, the others are lists), then the button pressed.
+        /// </summary>
+        public static void Answer(string button, string fileName, Action click)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm"));
-                if (dialog == null) return;
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.Contains("DialogForm") || f.GetType().FullName.Contains("MessageBoxForm"));
+                if (dialog == null || !dialog.Visible) return;
                 timer.Stop();
-                dialog.Controls.OfType<ComboBox>().First(c => c.Focused).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                if (fileName != null)
+                    dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = fileName;
+                AllControls(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick();
             };
             timer.Start();
             click();
             timer.Dispose();
+        }
+
+        public static void OpenWith(string path, Action click)
+        {
+            Answer("Open", path, click);
+        }
+
+        static IEnumerable<Control> AllControls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
         }
 
         static List<string> chartLogs = new List<string>();

@@ -80,9 +80,7 @@ namespace QuaroRo.Tests
             using (MainForm form = new MainForm())
             using (Pty pty = new Pty())
             {
-                CPort port = new CPort("COM" + pty.SlavePath, "115200", 0, form);
-                Set(form, "SWComPort", port);
-                port.Open("COM" + pty.SlavePath, "115200");
+                CPort port = LinkTests.Attach(form, pty);
                 EPOForm epo = new EPOForm(form);
                 Func<string, object[]> check = name =>
                 {

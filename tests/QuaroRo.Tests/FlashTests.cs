@@ -97,9 +97,7 @@ namespace QuaroRo.Tests
             using (Pty pty = new Pty())
             using (MainForm main = new MainForm())
             {
-                CPort port = new CPort("COM" + pty.SlavePath, "115200", 0, main);
-                Assert.Equal(0, port.Open("COM" + pty.SlavePath, "115200"));
-                typeof(MainForm).GetField("SWComPort", Any).SetValue(main, port);
+                CPort port = LinkTests.Attach(main, pty);
                 using (DownloadROMForm_Allystar form = new DownloadROMForm_Allystar(main, 0))
                 {
                     ((TextBox)typeof(DownloadROMForm_Allystar).GetField("textBoxFile", Any).GetValue(form)).Text = TempFile("ally.bin", Image);
@@ -139,11 +137,9 @@ namespace QuaroRo.Tests
             using (Pty pty = new Pty())
             using (MainForm main = new MainForm())
             {
-                CPort port = new CPort("COM" + pty.SlavePath, "115200", 0, main);
-                port.Open("COM" + pty.SlavePath, "115200");
+                CPort port = LinkTests.Attach(main, pty);
                 port.PauseRecieve();
                 Thread.Sleep(200);
-                typeof(MainForm).GetField("SWComPort", Any).SetValue(main, port);
                 t.GetField("parentForm", Any).SetValue(form, main);
                 Task<string> loader = Task.Run(() =>
                 {

@@ -23,13 +23,20 @@ namespace QuaroRo.Tests
         internal static void Connect(MainForm form, Pty pty, int chip, bool dev = false)
         {
             form.Show();
-            CPort port = new CPort("COM" + pty.SlavePath, "115200", 0, form);
-            Assert.Equal(0, port.Open("COM" + pty.SlavePath, "115200"));
-            typeof(MainForm).GetField("SWComPort", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, port);
+            Attach(form, pty);
             typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
             form.PlayStatus = -1;
             form.forDevelop = dev;
             form.SetChip(chip, "");
+        }
+
+        /// <summary>The form's port: a CPort opened on the pty as openPort opens it.</summary>
+        internal static CPort Attach(MainForm form, Pty pty)
+        {
+            CPort port = new CPort("COM" + pty.SlavePath, "115200", 0, form);
+            typeof(MainForm).GetField("SWComPort", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, port);
+            Assert.Equal(0, port.Open("COM" + pty.SlavePath, "115200"));
+            return port;
         }
 
         /// <summary>What the program writes to the port while the action runs, one char per byte.</summary>

@@ -13,9 +13,7 @@ namespace QuaroRo.Tests
         {
             form.Show();
             form.SetChip(2, "");
-            CPort port = new CPort("COM" + pty.SlavePath, "115200", 0, form);
-            typeof(MainForm).GetField("SWComPort", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, port);
-            port.Open("COM" + pty.SlavePath, "115200");
+            LinkTests.Attach(form, pty);
             NmeaLog.Click(form, "QuickCMDToolStripMenuItem");
             var quick = form.Get_AllystarCMDForm();
             TreeView tree = (TreeView)NmeaLog.Get(quick, "treeView1");

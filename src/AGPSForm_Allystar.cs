@@ -615,7 +615,7 @@ namespace QuaroRo
 
 		/// <summary>
 		/// Besides checking, this stores the file length that GetNumberOfPacket depends on. A
-		/// missing or empty file gives false.
+		/// missing or empty file, or one without the F1 D9 0B 32/33 header, gives false.
 		/// </summary>
 		private bool CheckAGPSFileValidate()
 		{
@@ -637,9 +637,7 @@ namespace QuaroRo
 				}
 				br.Close();
 			}
-			else
-				return false;
-			return true;
+			return false;
 		}
 
 		/// <summary>

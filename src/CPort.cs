@@ -416,8 +416,8 @@ namespace QuaroRo
                     else if (parentForm.chipVersion == -1 || parentForm.forDevelop == true)
                         begin_index = 0;
 
-                    // A '+' reply runs from '+' through the terminator. It is removed and sent out
-                    // before the sentence pass.
+                    // A '+' reply runs from '+' through the terminator. It is removed and sent out,
+                    // then the indices are found again for the rest.
                     cmd_begin_index = RecvRawBuffer.IndexOf("+");
                     if (cmd_begin_index != -1)
                     {
@@ -430,6 +430,7 @@ namespace QuaroRo
                                 RecvRawBuffer = RecvRawBuffer.Remove(cmd_begin_index, dataFromModem.Length);
                             }
                             parentForm.UpdateAll(dataFromModem);
+                            continue;
                         }
                     }
 

@@ -126,10 +126,7 @@ namespace QuaroRo
                     List<DateTime> dateTimeList = new List<DateTime>();
                     // The output is the log's path with its extension changed to "kml". For
                     // example "C:\logs\a.nma" becomes "C:\logs\a.kml".
-                    if (index.Contains("nma"))
-                        this.SW = new StreamWriter(Path.ChangeExtension(index, "kml"));
-                    else if (index.Contains("txt"))
-                        this.SW = new StreamWriter(Path.ChangeExtension(index, "kml"));
+                    this.SW = new StreamWriter(Path.ChangeExtension(index, "kml"));
                     // AutoFlush writes each line straight through to the file.
                     this.SW.AutoFlush = true;
                     this.updateList(num1, "Progress");

@@ -1239,11 +1239,11 @@ namespace QuaroRo
                     if (tempArray[i] != "")
                     {
                         int getSatellite;
-                        // Each numeric PRN field is stored with this sentence's nationality. The
-                        // final GSV pass needs both PRN and nationality to match exactly, so pairs
-                        // stored with 7 match only list entries whose nationality is also 7.
+                        // Each numeric PRN field is stored with this sentence's nationality, or,
+                        // for a GN sentence without system ID (7), with the one its PRN gives, as
+                        // the entry flagged above was rewritten; the final GSV pass matches both.
                         if (int.TryParse(tempArray[i], out getSatellite))
-                            InUseSAT.Add(new Tuple<int, int>(getSatellite, nationality));
+                            InUseSAT.Add(new Tuple<int, int>(getSatellite, nationality == 7 ? CheckNationality(getSatellite) : nationality));
 
                     }
                 }
@@ -1605,12 +1605,11 @@ namespace QuaroRo
                             if (oneItem.InUse)
                                 oneItem.InUse = false;
 
-                        // A satellite missing from InUseSAT is cleared only when it has the
-                        // nationality of this message's last group and the message has exactly 21
-                        // fields. Otherwise a flag set earlier by ProcessGSA stays.
+                        // A satellite missing from InUseSAT is cleared when it has the
+                        // nationality of this message's last group.
                         if (count == InUseSAT.Count)
                             if (oneItem.InUse)
-                                if (oneItem.Nationality == nationality && tempArray.Length == 21)
+                                if (oneItem.Nationality == nationality)
                                     oneItem.InUse = false;
 
                     }

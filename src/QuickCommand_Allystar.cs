@@ -226,12 +226,11 @@ namespace QuaroRo
                     Period_textBox.Enabled = false;
                     LogSector_textBox.Enabled = true;
                     RepeatSave_checkBox.Enabled = false;
-                    CMDtextBox.Text = createCMD("PHD,06,B0,UU,NNNNTTFFFF,0,1");
-
                     FlashMode_comboBox.SelectedIndex = -1;
                     Period_textBox.Text = "1";
                     LogSector_textBox.Text = "0";
                     Log_listView.Items.Clear();
+                    CMDtextBox.Text = createCMD("PHD,06,B0,UU,NNNNTTFFFF,0,1");
 
                 }
                 else if (e.Node.Parent.Text == "PVT Log in Flash" && e.Node.Text == "Setting")

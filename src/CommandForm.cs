@@ -18,7 +18,7 @@ namespace QuaroRo
             InitializeComponent();
             this.MdiParent = form;
             parentForm = form;
-            ASCIIBtn.Select();
+            ASCIIBtn.Checked = true;
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace QuaroRo
 
         public void DefaultASCII()
         {
-            ASCIIBtn.Select();
+            ASCIIBtn.Checked = true;
         }
 
         /// <summary>

@@ -3835,9 +3835,11 @@ namespace QuaroRo
 			toolStripLabel5.Size = new Size(29, 22);
 			toolStripLabel5.Text = "Port";
 			toolStripComboBoxPort.DropDownStyle = ComboBoxStyle.DropDownList;
+			toolStripComboBoxPort.DropDownWidth = 120;
 			toolStripComboBoxPort.Name = "toolStripComboBoxPort";
 			toolStripComboBoxPort.Size = new Size(75, 25);
 			toolStripComboBoxPort.Click += toolStripComboBoxPort_Click;
+			toolStripComboBoxPort.DropDown += toolStripComboBoxPort_Click;
 			toolStripLabel6.Name = "toolStripLabel6";
 			toolStripLabel6.Size = new Size(34, 22);
 			toolStripLabel6.Text = "Baud";
@@ -3858,6 +3860,8 @@ namespace QuaroRo
 			toolStripComboBoxModemPort.Visible = false;
 			toolStripComboBoxModemPort.DropDownClosed += toolStripComboBoxModemPort_DropDownClosed;
 			toolStripComboBoxModemPort.Click += toolStripComboBoxModemPort_Click;
+			toolStripComboBoxModemPort.DropDown += toolStripComboBoxModemPort_Click;
+			toolStripComboBoxModemPort.Enter += toolStripComboBoxModemPort_Click;
 			toolStripSeparator6.Name = "toolStripSeparator6";
 			toolStripSeparator6.Size = new Size(6, 25);
 			chipStatusStrip.Name = "chipStatusStrip";

@@ -246,7 +246,7 @@ namespace QuaroRo
                 if (parentForm.chipVersion == -1 || parentForm.chipVersion == 9)
                 {
                     if (nmea.Contains("\r\0") && nmea.Contains("$"))
-                        parentForm.SetChip(8, "");
+                        parentForm.SetChip(8, parentForm.fwVersion);
                     else
                         return (tarString + " (NOT_SENTENCE)");
                 }

@@ -508,7 +508,15 @@ namespace QuaroRo
         {
             // The file is written as plain CSV either way. The Excel lookup only decides whether
             // the save is offered.
-            Type oExcelType = Type.GetTypeFromProgID("Excel.Application"); 
+            Type oExcelType = null;
+            try
+            {
+                oExcelType = Type.GetTypeFromProgID("Excel.Application");
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no COM lookup: taken as no Excel, as Windows answers without it.
+            }
 
 	        if (oExcelType != null) 
 	        {
@@ -545,7 +553,7 @@ namespace QuaroRo
         {
             // Changing or clicking the custom count selects the custom option, so the typed value
             // is actually used.
-            radioBtnCustomTimes.Select();
+            radioBtnCustomTimes.Checked = true;
         }
         
         private void TTFFForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -571,7 +579,7 @@ namespace QuaroRo
 
         private void numUpDownCustomTimes_Click(object sender, EventArgs e)
         {
-            radioBtnCustomTimes.Select();
+            radioBtnCustomTimes.Checked = true;
         }
     }
 }

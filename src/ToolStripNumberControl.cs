@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace QuaroRo
@@ -11,6 +12,15 @@ namespace QuaroRo
         {
             // The width comes from the designer's Size, not from the control's preferred size.
             AutoSize = false;
+        }
+
+        /// <summary>
+        /// Mono's ToolStrip lays a host out at its preferred size even with AutoSize off, and a
+        /// NumericUpDown prefers 20 px there, which leaves only its arrows.
+        /// </summary>
+        public override Size GetPreferredSize(Size constrainingSize)
+        {
+            return Size;
         }
 
         public NumericUpDown NumericUpDownControl

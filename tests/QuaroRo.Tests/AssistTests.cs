@@ -145,6 +145,11 @@ namespace QuaroRo.Tests
                 for (int i = 0; i < file.Length; i += (file[i + 4] | file[i + 5] << 8) + 8)
                     messages.AddRange(file.Skip(i + 6).Take(file[i + 4] | file[i + 5] << 8));
                 Assert.Equal(messages, packets.SelectMany(p => p.Skip(6).Take(p.Length - 8)));
+
+                string text = Path.Combine(Path.GetDirectoryName(path), "not_hdb.txt");
+                File.WriteAllText(text, "not an assistance file\r\n");
+                Set(agnss, "PathFileName", text);
+                Assert.False((bool)Call(agnss, "CheckAGPSFileValidate"));
             }
         }
 

@@ -15,8 +15,8 @@ namespace QuaroRo.Tests
             // MTK order with three-decimal times and plain GPGSA: fixed epochs 1-3 and 6-7; the
             // no-fix runs 4-5 and 8-9 (the latter at the end of the log) become NoFix lines.
             int[] fixedEpochs = { 1, 2, 3, 6, 7 };
-            string dir = Path.Combine(Path.GetTempPath(), "nma_logs_" + Guid.NewGuid().ToString("N"));
-            string log = NmeaLog.Write(dir, "drive.nma", Enumerable.Range(0, 10).SelectMany(i =>
+            string dir = Path.Combine(Path.GetTempPath(), "kml_logs_" + Guid.NewGuid().ToString("N"));
+            string log = NmeaLog.Write(dir, "ROUTE.NMA", Enumerable.Range(0, 10).SelectMany(i =>
                 NmeaLog.Epoch(i, fixedEpochs.Contains(i), "2502." + (i * 10).ToString("0000"), "12133.0000", 20, 40 + i, false)));
             using (KMLConverter converter = new KMLConverter())
             {
@@ -26,7 +26,7 @@ namespace QuaroRo.Tests
                 NmeaLog.Pump(() => ((TextBox)NmeaLog.Get(converter, "textBox_detail")).Text == "All Finished", 10000);
             }
             XNamespace k = "http://www.opengis.net/kml/2.2";
-            XElement[] folders = XDocument.Load(Path.Combine(dir, "drive.kml")).Root.Element(k + "Document").Elements(k + "Folder").ToArray();
+            XElement[] folders = XDocument.Load(Path.Combine(dir, "ROUTE.kml")).Root.Element(k + "Document").Elements(k + "Folder").ToArray();
             Directory.Delete(dir, true);
 
             var points = folders[0].Element(k + "Folder").Elements(k + "Placemark").ToArray();

@@ -17,7 +17,7 @@ namespace QuaroRo.Tests
     /// </summary>
     public class LinkTests
     {
-        [DllImport("libc")] private static extern int symlink(string target, string link);
+        [DllImport("libc")] internal static extern int symlink(string target, string link);
 
         /// <summary>A CPort on the pty as openPort makes it, without the detection thread's probes.</summary>
         internal static void Connect(MainForm form, Pty pty, int chip, bool dev = false)
@@ -96,6 +96,20 @@ namespace QuaroRo.Tests
                 {
                     File.Delete(link);
                 }
+            }
+        }
+
+        [Fact]
+        public void APlusReplyAndTheSentenceAfterItInOneReadBothArrive()
+        {
+            using (MainForm form = new MainForm())
+            using (Pty pty = new Pty())
+            {
+                Connect(form, pty, 4);
+                pty.Write("+" + NmeaLog.S("GNSSPVTL,380,OK").Substring(1) + "\r\n" + NmeaLog.S("GNGGA,083000.125,2502.0000,N,12133.0000,E,1,04,0.90,40.0,M,17.8,M,,") + "\r\n");
+                NmeaLog.Pump(() => form.GetParse().GetLocation().Latitude != null, 3000);
+                Assert.Equal("2502.0000", form.GetParse().GetLocation().Latitude);
+                form.GetSWPort().Close();
             }
         }
 

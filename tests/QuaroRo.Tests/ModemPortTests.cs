@@ -1,4 +1,7 @@
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -6,6 +9,43 @@ namespace QuaroRo.Tests
 {
     public class ModemPortTests
     {
+        [Fact]
+        public void PortListsAreScannedWhenOpenedAndThePickedModemPortIsAskedForItsModel()
+        {
+            string link = "/dev/ttyS" + (100 + Process.GetCurrentProcess().Id % 900);
+            using (Pty pty = new Pty())
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                form.SetChip(9, "");
+                var port = (ToolStripComboBox)NmeaLog.Get(form, "toolStripComboBoxPort");
+                var modem = (ToolStripComboBox)NmeaLog.Get(form, "toolStripComboBoxModemPort");
+                LinkTests.symlink(pty.SlavePath, link);
+                try
+                {
+                    // Opening a list (Mono raises DropDown, no Click) lists a port that came after the start, whole.
+                    port.ComboBox.DroppedDown = true;
+                    port.ComboBox.DroppedDown = false;
+                    Assert.Contains(link, port.Items.Cast<string>());
+                    Assert.True(port.DropDownWidth >= TextRenderer.MeasureText(link, port.Font).Width);
+                    // The modem list is filled when entered, before Mono sizes its popup, and again when opened.
+                    modem.ComboBox.Focus();
+                    Assert.Contains(link, modem.Items.Cast<string>());
+                    modem.Items.Clear();
+                    modem.ComboBox.DroppedDown = true;
+                    modem.SelectedItem = link;
+                    Assert.Equal("ATI\n", LinkTests.Sent(pty, () => modem.ComboBox.DroppedDown = false));
+                    ListBox rx = (ListBox)NmeaLog.Get(NmeaLog.Get(form, "TheCommandForm"), "listBoxTxRx");
+                    Assert.Contains("Rx: Modem Port Connect Successful!", rx.Items.Cast<string>());
+                    form.GetSWModemPort().Close();
+                }
+                finally
+                {
+                    File.Delete(link);
+                }
+            }
+        }
+
         [Fact]
         public void RepliesReachTheMainFormOrAreKeptForReadWhilePaused()
         {
@@ -21,6 +61,10 @@ namespace QuaroRo.Tests
                 pty.Write("Model: RC7611\r\nRevision: SWI9X28_00.08.01\r\n");
                 NmeaLog.Pump(() => form.fwVersion == "SWI9X28_00.08.01", 3000);
                 Assert.Equal(9, form.chipVersion);
+                // The module's next sentence on the main port (CR NUL) makes the chip 8 and keeps the firmware.
+                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                form.UpdateAll(NmeaLog.S("GPGGA,083000.125,2502.0000,N,12133.0000,E,1,04,0.90,40.0,M,17.8,M,,") + "\r\0");
+                Assert.Equal((8, "SWI9X28_00.08.01"), (form.chipVersion, form.fwVersion));
                 ListBox rx = (ListBox)NmeaLog.Get(NmeaLog.Get(form, "TheCommandForm"), "listBoxTxRx");
                 Assert.Contains("Rx: Model: RC7611", rx.Items.Cast<string>());
 

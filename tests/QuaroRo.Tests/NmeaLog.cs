@@ -84,7 +84,6 @@ namespace QuaroRo.Tests
             do { Application.DoEvents(); Thread.Sleep(10); } while (!until() && sw.ElapsedMilliseconds < ms);
         }
 
-        /// <summary>Opens the program's file dialog with the click and answers it with the path.</summary>
         /// <summary>
         /// Runs the click and answers the dialog it opens: the file name typed into the dialog's name box (the
         /// editable combo box, the others are lists), then the button pressed.
@@ -106,6 +105,7 @@ namespace QuaroRo.Tests
             timer.Dispose();
         }
 
+        /// <summary>Opens the program's file dialog with the click and answers it with the path.</summary>
         public static void OpenWith(string path, Action click)
         {
             Answer("Open", path, click);

@@ -8,6 +8,24 @@ namespace QuaroRo.Tests
     public class ParserTests
     {
         [Fact]
+        public void SatellitesLeftOutOfTheGsaListAreNoLongerInUse()
+        {
+            using (MainForm form = new MainForm())
+            {
+                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                // Nine satellites in view, so the last GSV message holds one; eight in use, then six.
+                int[] prns = { 1, 3, 6, 9, 12, 14, 17, 19, 22 };
+                string gga = NmeaLog.S("GPGGA,083000.125,2502.0000,N,12133.0000,E,1,08,0.90,40.0,M,17.8,M,,");
+                string[] gsv = Enumerable.Range(0, 3).Select(m => NmeaLog.S("GPGSV,3," + (m + 1) + ",09," +
+                    string.Join(",", prns.Skip(m * 4).Take(4).Select(p => p.ToString("00") + ",45,090,40")))).ToArray();
+                foreach (int used in new[] { 8, 6 })
+                    foreach (string s in new[] { gga, NmeaLog.Gsa("GP", 3, null, prns.Take(used).ToArray()) }.Concat(gsv))
+                        form.UpdateAll(s + "\r\n");
+                Assert.Equal(6, form.GetParse().GetSatelliteList().Cast<CSatellite>().Count(s => s.InUse));
+            }
+        }
+
+        [Fact]
         public void ChecksumAndFormatErrorsAreRejectedAndGsaGivesFixModeAndDop()
         {
             using (MainForm form = new MainForm())

@@ -64,6 +64,8 @@ namespace QuaroRo.Tests
                 form.Show();
                 NmeaLog.Load(form, log);
                 ToolStripItem step = (ToolStripItem)NmeaLog.Get(form, "toolStripLabelStep");
+                // The number boxes keep the designer's width, so their numbers show beside the arrows.
+                Assert.Equal(41, ((ToolStripControlHost)NmeaLog.Get(form, "toolStripNumberControlGoto")).Control.Width);
                 ((NumericUpDown)((ToolStripControlHost)NmeaLog.Get(form, "toolStripNumberControlPlayTime")).Control).Value = 5;
                 NmeaLog.Click(form, "toolStripBtnPlay");
                 NmeaLog.Pump(() => false, 1000);

@@ -59,6 +59,13 @@ namespace QuaroRo.Tests
                 Assert.Equal("F1 D9 06 10 01 00 00 17 61", Tx(quick));
                 NmeaLog.Click(quick, "SendToolStripButton");
                 Assert.Equal(new byte[] { 0xF1, 0xD9, 0x06, 0x10, 0x01, 0x00, 0x00, 0x17, 0x61 }, pty.ReadBytes(500));
+
+                // The PVT log query after a setting with another period: the period box's reset must not overwrite it.
+                TreeNode pvt = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "PVT Log in Flash");
+                tree.SelectedNode = pvt.Nodes.Cast<TreeNode>().First(n => n.Text == "Setting");
+                ((TextBox)NmeaLog.Get(quick, "Period_textBox")).Text = "2";
+                tree.SelectedNode = pvt.Nodes.Cast<TreeNode>().First(n => n.Text == "Query");
+                Assert.StartsWith("$PHD,06,B0,UU,NNNNTTFFFF,0,1*", Tx(quick));
                 form.GetSWPort().Close();
             }
         }

@@ -61,6 +61,9 @@ namespace QuaroRo.Tests
                 Assert.Contains("$PMTK101*32", sent);
                 Assert.Equal(new[] { "Hot Start", "1" }, Row(list, 0).Take(2));
                 Assert.InRange(double.Parse(Row(list, 0)[2]), 1.2, 1.7);
+                // No Excel here: the form says so and stays up.
+                NmeaLog.Answer("OK", null, () => NmeaLog.Click(ttff, "btnSaveToExcel"));
+                Assert.True(ttff.Visible);
                 ttff.Close();
                 form.toolStripBtnPort.PerformClick();
             }

@@ -18,7 +18,7 @@ namespace QuaroRo
             InitializeComponent();
             this.MdiParent = form;
             parentForm = form;
-            ASCIIBtn.Checked = true;
+            ASCIIBtn.PerformClick();
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace QuaroRo
 
         public void DefaultASCII()
         {
-            ASCIIBtn.Checked = true;
+            ASCIIBtn.PerformClick();
         }
 
         /// <summary>

@@ -1530,17 +1530,17 @@ namespace QuaroRo
                     // buttons send.
                     if (msg.Split(',')[5].Split('*')[0] == "1")
                     {
-                        radioButton301.Checked = true;
+                        radioButton301.PerformClick();
                         radioButton301.Enabled = true;
                     }
                     else if (msg.Split(',')[5].Split('*')[0] == "2")
                     {
-                        radioButton400.Checked = true;
+                        radioButton400.PerformClick();
                         radioButton400.Enabled = true;
                     }
                     else if (msg.Split(',')[5].Split('*')[0] == "3")
                     {
-                        radioButton410.Checked = true;
+                        radioButton410.PerformClick();
                         radioButton410.Enabled = true;
                     }
                 }
@@ -1729,12 +1729,12 @@ namespace QuaroRo
                     if (split[8] == "1")
                     {
 
-                        ActiveHigh_radioButton.Checked = true;
+                        ActiveHigh_radioButton.PerformClick();
                         ActiveHigh_radioButton.Enabled = true;
                     }
                     else
                     {
-                        ActiveLow_radioButton.Checked = true;
+                        ActiveLow_radioButton.PerformClick();
                         ActiveLow_radioButton.Enabled = true;
                     }
                 }

@@ -405,7 +405,7 @@ namespace QuaroRo
                         // Select() focuses the almanac button. The next test covers the case where
                         // that did not also check it, and then both data groups stay disabled.
                         if (radioBtn_Select_ALM.Checked == false && radioBtn_Select_EPH.Checked == false)
-                            radioBtn_Select_ALM.Checked = true;
+                            radioBtn_Select_ALM.PerformClick();
                         if (radioBtn_Select_ALM.Checked == false && radioBtn_Select_EPH.Checked == false)
                         {
                             groupBox_ACQ.Enabled = false;
@@ -428,7 +428,7 @@ namespace QuaroRo
                         toolStripLabel_description.Text = "Acquistion or Injection GLONASS Almanac or Epehemeris";
 
                         if (radioBtn_Select_ALM.Checked == false && radioBtn_Select_EPH.Checked == false)
-                            radioBtn_Select_ALM.Checked = true;
+                            radioBtn_Select_ALM.PerformClick();
                         if (radioBtn_Select_ALM.Checked == false && radioBtn_Select_EPH.Checked == false)
                         {
                             groupBox_ACQ.Enabled = false;
@@ -460,7 +460,7 @@ namespace QuaroRo
                         groupBox_GTS_CN.Enabled = false;
                         groupBox_GTS_END.Enabled = false;
                         groupBox_GTS_START.Enabled = true;
-                        radioBtn_GTS_Start.Checked = true;
+                        radioBtn_GTS_Start.PerformClick();
 
                         // The satellite list is refilled only while parentForm is not idle.
                         // Otherwise it keeps its earlier entries.
@@ -516,7 +516,7 @@ namespace QuaroRo
                         groupBox_GTS_CN.Enabled = false;
                         groupBox_GTS_END.Enabled = true;
                         groupBox_GTS_START.Enabled = false;
-                        radioBtn_GTS_END.Checked = true;
+                        radioBtn_GTS_END.PerformClick();
 
                         GenerateCMD(@"@GTE");
                     }
@@ -745,9 +745,9 @@ namespace QuaroRo
                 GenerateCMD(@"@LALG");
 
             if (radioBtn_Save_ALM.Checked == true)
-                radioBtn_Save_ALM.Checked = true;
+                radioBtn_Save_ALM.PerformClick();
             else if (radioBtn_Open_ALM.Checked == true)
-                radioBtn_Open_ALM.Checked = true;
+                radioBtn_Open_ALM.PerformClick();
             else
             {
                 Btn_INJ_ALM.Enabled = false;
@@ -771,9 +771,9 @@ namespace QuaroRo
 
 
             if (radioBtn_Save_EPH.Checked == true)
-                radioBtn_Save_EPH.Checked = true;
+                radioBtn_Save_EPH.PerformClick();
             else if (radioBtn_Open_EPH.Checked == true)
-                radioBtn_Open_EPH.Checked = true;
+                radioBtn_Open_EPH.PerformClick();
             else
             {
                 Btn_INJ_EPH.Enabled = false;

@@ -154,7 +154,7 @@ namespace QuaroRo
                 // With neither query option chosen, UTC is selected as the default.
                 if (radioBtn_Correction.Checked == false && radioBtn_UTC.Checked == false)
                 {
-                    radioBtn_UTC.Checked = true;
+                    radioBtn_UTC.PerformClick();
                 }else if (radioBtn_UTC.Checked == true)
                 {
                     QueryCMD = "AT+GNSSUTC?";
@@ -276,7 +276,7 @@ namespace QuaroRo
                 
                 // Defaults to the Set option when no threshold action is chosen.
                 if (radioBtn_Thres_Reset.Checked == false && radioBtn_Thres_ResetAll.Checked == false && radioBtn_Thres_Set.Checked == false)
-                    radioBtn_Thres_Set.Checked = true;
+                    radioBtn_Thres_Set.PerformClick();
             }
 
             //fence
@@ -910,7 +910,7 @@ namespace QuaroRo
                     this.radioBtn_GEO_All.Enabled = false;
                     groupBox_GEO_region_select.Enabled = true;
                     groupBox_GEO_Config.Enabled = true;
-                    if(this.radioBtn_GEO_All.Checked == true) this.radioBtn_GEO_1.Checked = true;
+                    if(this.radioBtn_GEO_All.Checked == true) this.radioBtn_GEO_1.PerformClick();
                 }
                     // Runs for both mode 2 and mode 3. In mode 2 it rebuilds the same region
                     // command as above.

@@ -192,9 +192,9 @@ namespace QuaroRo
                     }
                     else if (ack.Contains("GNSSUMODE"))   //GUSE Mode
                     {
-                        if (value[1] == "0") radioBtn_GUSE_Fitness.Checked = true;
-                        else if (value[1] == "1") radioBtn_GUSE_Swim.Checked = true;
-                        else if (value[1] == "2") radioBtn_GUSE_Driving.Checked = true;
+                        if (value[1] == "0") radioBtn_GUSE_Fitness.PerformClick();
+                        else if (value[1] == "1") radioBtn_GUSE_Swim.PerformClick();
+                        else if (value[1] == "2") radioBtn_GUSE_Driving.PerformClick();
                     }
                     else if (ack.Contains("GNSSUTCCOR"))   //UTC
                     {
@@ -376,31 +376,31 @@ namespace QuaroRo
                                 {
                                     if (PPS_Pulse == 125)
                                     {
-                                        radioBtn_PPS_Mode_1.Checked = true;
-                                        radioBtn_PPS_125ms.Checked = true;
+                                        radioBtn_PPS_Mode_1.PerformClick();
+                                        radioBtn_PPS_125ms.PerformClick();
                                     }else if (PPS_Pulse == 250)
                                     {
-                                        radioBtn_PPS_Mode_1.Checked = true;
-                                        radioBtn_PPS_250ms.Checked = true;
+                                        radioBtn_PPS_Mode_1.PerformClick();
+                                        radioBtn_PPS_250ms.PerformClick();
                                     }else if (PPS_Pulse == 500)
                                     {
-                                        radioBtn_PPS_Mode_1.Checked = true;
-                                        radioBtn_PPS_500ms.Checked = true;
+                                        radioBtn_PPS_Mode_1.PerformClick();
+                                        radioBtn_PPS_500ms.PerformClick();
                                     }
                                 }else if (PPS_Mode == 2)
                                 {
                                     if (PPS_Pulse == 125)
                                     {
-                                        radioBtn_PPS_Mode_2.Checked = true;
-                                        radioBtn_PPS_125ms.Checked = true;
+                                        radioBtn_PPS_Mode_2.PerformClick();
+                                        radioBtn_PPS_125ms.PerformClick();
                                     }else if (PPS_Pulse == 250)
                                     {
-                                        radioBtn_PPS_Mode_2.Checked = true;
-                                        radioBtn_PPS_250ms.Checked = true;
+                                        radioBtn_PPS_Mode_2.PerformClick();
+                                        radioBtn_PPS_250ms.PerformClick();
                                     }else if (PPS_Pulse == 500)
                                     {
-                                        radioBtn_PPS_Mode_2.Checked = true;
-                                        radioBtn_PPS_500ms.Checked = true;
+                                        radioBtn_PPS_Mode_2.PerformClick();
+                                        radioBtn_PPS_500ms.PerformClick();
                                     }
                                 }
                             }
@@ -411,7 +411,7 @@ namespace QuaroRo
                             {
                                 if (PPS_Mode == 0)
                                 {
-                                    radioBtn_PPS_Disable.Checked = true;
+                                    radioBtn_PPS_Disable.PerformClick();
                                 }
                             }
                         }

@@ -553,7 +553,7 @@ namespace QuaroRo
         {
             // Changing or clicking the custom count selects the custom option, so the typed value
             // is actually used.
-            radioBtnCustomTimes.Checked = true;
+            radioBtnCustomTimes.PerformClick();
         }
         
         private void TTFFForm_FormClosing(object sender, FormClosingEventArgs e)
@@ -579,7 +579,7 @@ namespace QuaroRo
 
         private void numUpDownCustomTimes_Click(object sender, EventArgs e)
         {
-            radioBtnCustomTimes.Checked = true;
+            radioBtnCustomTimes.PerformClick();
         }
     }
 }

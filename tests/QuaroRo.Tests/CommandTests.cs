@@ -58,7 +58,7 @@ namespace QuaroRo.Tests
             using (MainForm form = new MainForm())
             {
                 form.Show();
-                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                NmeaLog.NewParser(form);
                 var replies = new[] {
                     (new[] { NmeaLog.S("PMTK705,AXN_5.1.7_3333_18011600,0000,XA1110,1.0") }, 1, "AXN_5.1.7_3333_18011600,0000", false),
                     (new[] { NmeaLog.S("PMTK705,AXN_3.8_3339_1801,0001,XM1110,1.0") }, 0, "AXN_3.8_3339_1801,0001", false),
@@ -88,7 +88,7 @@ namespace QuaroRo.Tests
             using (MainForm form = new MainForm())
             {
                 form.Show();
-                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                NmeaLog.NewParser(form);
                 NmeaLog.Click(form, "satelliteImformationToolStripMenuItem");
                 foreach (string s in NmeaLog.Epoch(0, true))
                     form.UpdateAll(s + "\r\n");

@@ -24,7 +24,7 @@ namespace QuaroRo.Tests
         {
             form.Show();
             Attach(form, pty);
-            typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+            NmeaLog.NewParser(form);
             form.PlayStatus = -1;
             form.forDevelop = dev;
             form.SetChip(chip, "");

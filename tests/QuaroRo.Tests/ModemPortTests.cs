@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,7 +61,7 @@ namespace QuaroRo.Tests
                 NmeaLog.Pump(() => form.fwVersion == "SWI9X28_00.08.01", 3000);
                 Assert.Equal(9, form.chipVersion);
                 // The module's next sentence on the main port (CR NUL) makes the chip 8 and keeps the firmware.
-                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                NmeaLog.NewParser(form);
                 form.UpdateAll(NmeaLog.S("GPGGA,083000.125,2502.0000,N,12133.0000,E,1,04,0.90,40.0,M,17.8,M,,") + "\r\0");
                 Assert.Equal((8, "SWI9X28_00.08.01"), (form.chipVersion, form.fwVersion));
                 ListBox rx = (ListBox)NmeaLog.Get(NmeaLog.Get(form, "TheCommandForm"), "listBoxTxRx");

@@ -71,6 +71,12 @@ namespace QuaroRo.Tests
             return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
+        /// <summary>A fresh parser in the form, as opening the port or playing a log makes one.</summary>
+        public static void NewParser(MainForm form)
+        {
+            typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+        }
+
         public static void Click(object o, string name)
         {
             object c = Get(o, name);

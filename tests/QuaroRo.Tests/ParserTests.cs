@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,7 +11,7 @@ namespace QuaroRo.Tests
         {
             using (MainForm form = new MainForm())
             {
-                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                NmeaLog.NewParser(form);
                 // Nine satellites in view, so the last GSV message holds one; eight in use, then six.
                 int[] prns = { 1, 3, 6, 9, 12, 14, 17, 19, 22 };
                 string gga = NmeaLog.S("GPGGA,083000.125,2502.0000,N,12133.0000,E,1,08,0.90,40.0,M,17.8,M,,");
@@ -56,7 +55,7 @@ namespace QuaroRo.Tests
             {
                 form.Show();
                 // As Play does: a fresh parser fed sentence by sentence through UpdateAll.
-                typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+                NmeaLog.NewParser(form);
                 NmeaLog.Click(form, "satelliteImformationToolStripMenuItem");
                 string gga = NmeaLog.S("GNGGA,083000.125,2502.0000,N,12133.0000,E,1,04,0.90,40.0,M,17.8,M,,");
                 string[] gsv = { NmeaLog.S("GPGSV,1,1,02,02,45,090,40,07,30,180,35"), NmeaLog.S("GLGSV,1,1,01,65,50,270,38"),

@@ -14,7 +14,7 @@ namespace QuaroRo.Tests
             form.chipVersion = chip;
             form.forDevelop = dev;
             // as opening the port does
-            typeof(MainForm).GetField("parseNMEA", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new ParseNMEAClass(form));
+            NmeaLog.NewParser(form);
             T panel = (T)Activator.CreateInstance(typeof(T), form);
             typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, panel);
             panel.Show();

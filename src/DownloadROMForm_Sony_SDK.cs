@@ -259,6 +259,7 @@ namespace QuaroRo
                         }
 
                         binLength -= sendLength;
+                        if (!result) break;
                     }
                     else if (iLoadCmd == "LOADC\r")
                     {

@@ -200,6 +200,7 @@ namespace QuaroRo
                     this.webBrowser1.ObjectForScripting = this;
                     this.webBrowser1.DocumentText = Properties.Resources.Map1;
                     this.Initial = 1;
+                    this.FirstLoad = true;
                 }
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace QuaroRo
@@ -201,20 +202,20 @@ namespace QuaroRo
             {
                 float minute = 0.0f;
                 double Latitude = 0, Longitude = 0;
-                if (float.TryParse(location.Latitude.Substring(2), out minute))
+                if (float.TryParse(location.Latitude.Substring(2), NumberStyles.Float, CultureInfo.InvariantCulture, out minute))
                 {
                     // Latitude is ddmm.mmmm, with two degree digits: "4807.038" gives 48 + 7.038 /
                     // 60 = 48.117300.
-                    Latitude = Convert.ToInt16(location.Latitude.Substring(0, 2)) + (Convert.ToSingle(location.Latitude.Substring(2)) / 60.0f);
+                    Latitude = Convert.ToInt16(location.Latitude.Substring(0, 2)) + (Convert.ToSingle(location.Latitude.Substring(2), CultureInfo.InvariantCulture) / 60.0f);
                     UpdateListViewInformationData(2, Latitude.ToString("f6") + " " + location.NS);
                 }
 
                 minute = 0.0f;
-                if (float.TryParse(location.Longitude.Substring(3), out minute))
+                if (float.TryParse(location.Longitude.Substring(3), NumberStyles.Float, CultureInfo.InvariantCulture, out minute))
                 {
                     // Longitude has three degree digits: "01131.000" gives 11 + 31.000 / 60 =
                     // 11.516667.
-                    Longitude = Convert.ToInt16(location.Longitude.Substring(0, 3)) + (Convert.ToSingle(location.Longitude.Substring(3)) / 60.0f);
+                    Longitude = Convert.ToInt16(location.Longitude.Substring(0, 3)) + (Convert.ToSingle(location.Longitude.Substring(3), CultureInfo.InvariantCulture) / 60.0f);
                     UpdateListViewInformationData(3, Longitude.ToString("f6") + " " + location.EW);
                 }
             }

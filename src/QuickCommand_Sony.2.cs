@@ -232,7 +232,7 @@ namespace QuaroRo
                 groupBox_TIME.Visible = true;
 
                 // Prefilled from the PC clock as zero-padded text, for example "05" for May.
-                DateTime dt = DateTime.Now;
+                DateTime dt = DateTime.UtcNow;
                 textBox_UTC_Year.Text = dt.ToString("yyyy");
                 textBox_UTC_Month.Text = dt.ToString("MM");
                 textBox_UTC_Day.Text = dt.ToString("dd");

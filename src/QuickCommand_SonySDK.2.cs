@@ -516,7 +516,8 @@ namespace QuaroRo
         {
             // QueryCMD keeps whatever the most recently selected node assigned. Nodes that assign
             // nothing leave the previous node's query in place.
-            parentForm.GetSWPort().Write(this.QueryCMD + "\r\n");
+            if (parentForm.GetSWPort() != null)
+                parentForm.GetSWPort().Write(this.QueryCMD + "\r\n");
         }
 
         //GNSS config
@@ -919,8 +920,8 @@ namespace QuaroRo
         }
         private void RadioBtn_GEO_All_CheckedChanged(object sender, EventArgs e)
         {
-            // Sends region 0 for "All" while regionSelect is set to 1.
-            regionSelect = 1;
+            // Sends region 0 for "All" and keeps regionSelect at 0.
+            regionSelect = 0;
             GenerateCMD("AT+GNSSGEOFEN=2,0");
         }
         private void RadioBtn_GEO_1_CheckedChanged(object sender, EventArgs e)

@@ -103,8 +103,9 @@ namespace QuaroRo
                                 }
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show(ex.Message, "Save Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         }
                     }

@@ -320,6 +320,14 @@ namespace QuaroRo
 						index[i] = listViewChannel.Items.Count-1;
 					}
 				}
+
+				// Rows not matched by any current channel are removed, last first so the indices
+				// of the remaining rows stay valid.
+				for(j = listViewChannel.Items.Count - 1; j >= 0; j--)
+				{
+					if(Array.IndexOf(index, j) < 0)
+						listViewChannel.Items.RemoveAt(j);
+				}
 			}
 			//group
 			else if(type == 2)

@@ -335,6 +335,7 @@ namespace QuaroRo
                             }
                         }
                         iLength -= iCopyCount;
+                        if (!bAns) break;
 
                     }
                     else if ((int)LoadCmd.LOADC == iLoadCmd)

@@ -135,9 +135,8 @@ namespace QuaroRo
                 toolStripLabel_description.Text = "Config and query the time of the receiver.";
                 groupBox_TIME.Visible = true;
 
-                // The boxes are filled from local time, while the set command below uses
-                // DateTime.UtcNow. The two differ by the machine's UTC offset.
-                DateTime nowtime = DateTime.Now;
+                // The boxes are filled from the PC clock in UTC, as the set command below is.
+                DateTime nowtime = DateTime.UtcNow;
                 textBox_UTC_Year.Text = nowtime.ToString("yyyy");
                 textBox_UTC_Month.Text = nowtime.ToString("MM");
                 textBox_UTC_Day.Text = nowtime.ToString("dd");

@@ -18,6 +18,8 @@ namespace QuaroRo.Tests
     {
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
         static readonly byte[] Image = Encoding.ASCII.GetBytes("0123456789");
+        const int Packet = 8192;
+        static readonly byte[] TwoPackets = Image.Concat(new byte[Packet]).ToArray();
 
         static object Call(Type type, object target, string name, params object[] args)
         {
@@ -128,10 +130,11 @@ namespace QuaroRo.Tests
         }
 
         /// <summary>
-        /// One LOADH block answered by the given reply; then a run with a missing file, which must
-        /// send nothing (no erase) and leave reception running.
+        /// A LOADH block whose first packet is answered by the given reply (a second packet, if sent,
+        /// by OK); then a run with a missing file, which must send nothing (no erase) and leave
+        /// reception running.
         /// </summary>
-        static void SonyLoadThenMissingFile(Form form, object loadH, string reply, bool expected, string log)
+        static void SonyLoadThenMissingFile(Form form, object loadH, byte[] image, string reply, bool expected, string log)
         {
             Type t = form.GetType();
             using (Pty pty = new Pty())
@@ -147,12 +150,17 @@ namespace QuaroRo.Tests
                     pty.Write("\r\nH>");
                     string cmd = Encoding.ASCII.GetString(Take(pty, 6));
                     pty.Write("LOADH\r\n");
-                    string data = Encoding.ASCII.GetString(Take(pty, 10));
+                    string data = Encoding.ASCII.GetString(Take(pty, Math.Min(image.Length, Packet)), 0, 10);
                     pty.Write(reply + "\r\n");
+                    if (image.Length > Packet && Take(pty, 1).Length > 0)
+                    {
+                        pty.Write("OK\r\n");
+                        data += " and the next packet";
+                    }
                     return cr + cmd + data;
                 });
 
-                Assert.Equal(expected, (bool)Call(t, form, "fwDTCheck", Image, loadH, 1));
+                Assert.Equal(expected, (bool)Call(t, form, "fwDTCheck", image, loadH, 1));
                 Assert.Equal("\rLOADH\r0123456789", loader.Result);
                 Assert.Contains(log, ((TextBox)t.GetField("textBox_Log", Any).GetValue(form)).Text);
 
@@ -168,17 +176,19 @@ namespace QuaroRo.Tests
         }
 
         [Fact]
-        public void SonySdkBlockAcknowledgedAndMissingFileErasesNothing()
+        public void SonySdkBlockAcknowledgedOrRefusedAndMissingFileErasesNothing()
         {
             using (DownloadROMForm_Sony_SDK form = new DownloadROMForm_Sony_SDK(null))
-                SonyLoadThenMissingFile(form, "LOADH\r", "OK", true, "### Send FIRMWARE Block 1/1");
+                SonyLoadThenMissingFile(form, "LOADH\r", Image, "OK", true, "### Send FIRMWARE Block 1/1");
+            using (DownloadROMForm_Sony_SDK form = new DownloadROMForm_Sony_SDK(null))
+                SonyLoadThenMissingFile(form, "LOADH\r", TwoPackets, "NO", false, "Data Error.");
         }
 
         [Fact]
         public void SonyDevBlockRefusedAndMissingFileErasesNothing()
         {
             using (DownloadROMForm_Sony form = new DownloadROMForm_Sony(null))
-                SonyLoadThenMissingFile(form, 0, "NO", false, "Data Error.");
+                SonyLoadThenMissingFile(form, 0, TwoPackets, "NO", false, "Data Error.");
         }
     }
 }

@@ -122,6 +122,15 @@ namespace QuaroRo.Tests
                 foreach (var f in new[] { new[] { "lat", "35.68" }, new[] { "lon", "139.77" }, new[] { "radius", "500" } })
                     ((TextBox)NmeaLog.Get(panel, "textBox_GEOF_1_" + f[0])).Text = f[1];
                 Assert.Equal("AT+GNSSGEOFEN=3,2,35.68,139.77,500" + Environment.NewLine, Text(panel, "textBox_TX"));
+                // "All" is region 0, also when mode 2 is chosen again.
+                ComboBox mode = (ComboBox)NmeaLog.Get(panel, "ComboBox_GEOF_Mode");
+                mode.SelectedIndex = 2;
+                ((RadioButton)NmeaLog.Get(panel, "radioBtn_GEO_All")).Checked = true;
+                mode.SelectedIndex = 0;
+                mode.SelectedIndex = 2;
+                Assert.Equal("AT+GNSSGEOFEN=2,0" + Environment.NewLine, Text(panel, "textBox_TX"));
+                // Opening the threshold node queries at once; with no port open that sends nothing.
+                Node(panel, "GNSS Threshold");
             }
         }
     }

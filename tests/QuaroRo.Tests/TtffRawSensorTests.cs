@@ -83,6 +83,13 @@ namespace QuaroRo.Tests
                 Assert.Equal(new[] { "1", "5", "2.32978E+07", "1.224307E+08", "850.849", "2", "37" }, Row((ListView)NmeaLog.Get(raw, "listViewChannel"), 0).Take(7));
                 Assert.Equal(new[] { "13179", "107722", "2449", "1", "18", "41344", "25", "0" }, ((ListView)NmeaLog.Get(raw, "listViewGroup")).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
                 Assert.Equal(new[] { "13179", "-3.062", "3.953", "0", "5", "5" }, ((ListView)NmeaLog.Get(raw, "listViewVelocity")).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+                // Reconnected, the parser starts a new channel list: a row no longer reported goes.
+                form.toolStripBtnPort.PerformClick();
+                form.toolStripBtnPort.PerformClick();
+                form.SetChip(1, "");
+                Feed(pty, "PMTKCHL,1,7,23297798.439,122430685.548,850.849,2,37,6605429.58,18600038.44,17771901.13,0,19,6.81,1,0");
+                Assert.Equal(new[] { "1 7" }, ((ListView)NmeaLog.Get(raw, "listViewChannel")).Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text));
                 form.toolStripBtnPort.PerformClick();
             }
         }

@@ -16,7 +16,7 @@ namespace QuaroRo
         private string QueryCMD = "";
         private int SatOfFW = 0;
         private string BSSL = "";
-        private int regionSelect = 0;
+        private int regionSelect = 1;
         private int ThresSetting = 0;
 
         private Thread ParsePVTThread;

@@ -117,13 +117,16 @@ namespace QuaroRo.Tests
                 typeof(QuickCommand_SonySDK).GetMethod("CheckBox_GNS_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { null, EventArgs.Empty });
                 Assert.Equal("AT+GNSSSATE=1,0,1,0,0,1,0" + Environment.NewLine, Text(panel, "textBox_TX"));
                 Node(panel, "GEO-Fencing");
-                ((ComboBox)NmeaLog.Get(panel, "ComboBox_GEOF_Mode")).SelectedIndex = 3;
+                // Region 1 is ticked at the start, so an erase goes to region 1, not to all.
+                ComboBox mode = (ComboBox)NmeaLog.Get(panel, "ComboBox_GEOF_Mode");
+                mode.SelectedIndex = 2;
+                Assert.Equal("AT+GNSSGEOFEN=2,1" + Environment.NewLine, Text(panel, "textBox_TX"));
+                mode.SelectedIndex = 3;
                 ((RadioButton)NmeaLog.Get(panel, "radioBtn_GEO_2")).Checked = true;
                 foreach (var f in new[] { new[] { "lat", "35.68" }, new[] { "lon", "139.77" }, new[] { "radius", "500" } })
                     ((TextBox)NmeaLog.Get(panel, "textBox_GEOF_1_" + f[0])).Text = f[1];
                 Assert.Equal("AT+GNSSGEOFEN=3,2,35.68,139.77,500" + Environment.NewLine, Text(panel, "textBox_TX"));
                 // "All" is region 0, also when mode 2 is chosen again.
-                ComboBox mode = (ComboBox)NmeaLog.Get(panel, "ComboBox_GEOF_Mode");
                 mode.SelectedIndex = 2;
                 ((RadioButton)NmeaLog.Get(panel, "radioBtn_GEO_All")).Checked = true;
                 mode.SelectedIndex = 0;

@@ -137,27 +137,27 @@ namespace QuaroRo
             // These minimum lengths keep the Substring calls below from throwing on short text.
             if (((strLat != null) && (strLon != null)) && ((strLat.Length >= 3) && (strLon.Length >= 4)))
             {
-                float num;
-                float num2;
+                float parsedLat;
+                float parsedLon;
                 // Rejecting unparsable text here keeps the Convert calls below from throwing.
-                if (!float.TryParse(strLat, out num))
+                if (!float.TryParse(strLat, out parsedLat))
                 {
                     return;
                 }
-                if (!float.TryParse(strLon, out num2))
+                if (!float.TryParse(strLon, out parsedLon))
                 {
                     return;
                 }
                 // Latitude text is ddmm.mmmm: two degree digits, then minutes divided by 60. For
                 // example, "2503.5000" gives 25 + 3.5/60 = 25.0583.
-                float latitude = Convert.ToInt16(strLat.Substring(0, 2)) + (((float) Convert.ToSingle(strLat.Substring(2))) / 60f);
+                float latitude = Convert.ToInt16(strLat.Substring(0, 2)) + (Convert.ToSingle(strLat.Substring(2)) / 60f);
                 if (ns == "S")
                 {
                     latitude *= -1f;
                 }
                 // Longitude has three degree digits. For example, "12130.0000" gives 121 + 30/60 =
                 // 121.5.
-                float longitude = Convert.ToInt16(strLon.Substring(0, 3)) + (((float) Convert.ToSingle(strLon.Substring(3))) / 60f);
+                float longitude = Convert.ToInt16(strLon.Substring(0, 3)) + (Convert.ToSingle(strLon.Substring(3)) / 60f);
                 if (ew == "W")
                 {
                     longitude *= -1f;

@@ -1255,9 +1255,9 @@ namespace QuaroRo
                     int j = 0;
                     for (; j < InUseList.Count; j++)
                     {
-                        int num = (int)InUseList[j];
+                        int inUseIndex = (int)InUseList[j];
 
-                        if (i == num)
+                        if (i == inUseIndex)
                         {
                             break;
                         }

@@ -1790,10 +1790,10 @@ namespace QuaroRo
         /// Columns follow the header order set in Initial: Num, Date, Time, Latitude, Longitude,
         /// Altitude, Ground Speed. The parameter named longitude fills the Latitude column.
         /// </summary>
-        private void AddListViewItem(int num, string date, string time, string longitude, string latitude, string altitude, string speed)
+        private void AddListViewItem(int rowNumber, string date, string time, string longitude, string latitude, string altitude, string speed)
         {
             ListViewItem li = new ListViewItem();
-            li.Text = num.ToString();
+            li.Text = rowNumber.ToString();
             li.SubItems.Add(date);
             li.SubItems.Add(time);
             li.SubItems.Add(longitude);

@@ -392,19 +392,19 @@ namespace QuaroRo
             listView_senlog.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
         }
 
-        private void AddListViewItem_PVTLOG(int num, string lat, string lon, string alt, string hor_speed, string ver_speed, string bearing, string time, string date, string fix)
+        private void AddListViewItem_PVTLOG(int recordNumber, string lat, string lon, string alt, string hor_speed, string ver_speed, string bearing, string time, string date, string fix)
         {
             // Called from the parse thread, so the call is marshalled to the UI thread. The worker
             // waits at most 1 s for each row and then carries on whether or not the row has been
             // added.
             if (InvokeRequired)
             {
-                BeginInvoke(new Action<int, string, string, string, string, string, string, string, string, string>(AddListViewItem_PVTLOG), num, lat, lon, alt, hor_speed, ver_speed, bearing, time, date, fix).AsyncWaitHandle.WaitOne(1000);
+                BeginInvoke(new Action<int, string, string, string, string, string, string, string, string, string>(AddListViewItem_PVTLOG), recordNumber, lat, lon, alt, hor_speed, ver_speed, bearing, time, date, fix).AsyncWaitHandle.WaitOne(1000);
             }
             else
             {
                 ListViewItem lvi = new ListViewItem();
-                lvi.Text = num.ToString();
+                lvi.Text = recordNumber.ToString();
                 lvi.SubItems.Add(lat);
                 lvi.SubItems.Add(lon);
                 lvi.SubItems.Add(alt);
@@ -415,11 +415,11 @@ namespace QuaroRo
                 lvi.SubItems.Add(date);
                 lvi.SubItems.Add(fix);
                 PvtLogLvi.Add(lvi);
-                Console.WriteLine("num = " + num.ToString());
+                Console.WriteLine("num = " + recordNumber.ToString());
                 // Rows are only buffered until the record numbered pvtLogSize - 1 arrives. The
                 // whole batch is then added to the list in one go and the buffer is emptied for
                 // the next download.
-                if (num == pvtLogSize - 1)
+                if (recordNumber == pvtLogSize - 1)
                 {
                     for (int i = 0; i < PVTLogAck.Count; i++)
                         listView_pvtlog.Items.Add(PvtLogLvi[i]);
@@ -428,16 +428,16 @@ namespace QuaroRo
             }
         }
 
-        private void AddListViewItem_SENLOG(int num, string ther, string accx, string accy, string accz, string angx, string angy, string angz, string roll, string pitch, string time, string date)
+        private void AddListViewItem_SENLOG(int recordNumber, string ther, string accx, string accy, string accz, string angx, string angy, string angz, string roll, string pitch, string time, string date)
         {
             if (InvokeRequired)
             {
-                BeginInvoke(new Action<int, string, string, string, string, string, string, string, string, string, string, string>(AddListViewItem_SENLOG), num, ther, accx, accy, accz, angx, angy, angz, roll, pitch, time, date).AsyncWaitHandle.WaitOne(1000);
+                BeginInvoke(new Action<int, string, string, string, string, string, string, string, string, string, string, string>(AddListViewItem_SENLOG), recordNumber, ther, accx, accy, accz, angx, angy, angz, roll, pitch, time, date).AsyncWaitHandle.WaitOne(1000);
             }
             else
             {
                 ListViewItem lvi = new ListViewItem();
-                lvi.Text = num.ToString();
+                lvi.Text = recordNumber.ToString();
                 lvi.SubItems.Add(ther);
                 lvi.SubItems.Add(accx);
                 lvi.SubItems.Add(accy);
@@ -453,7 +453,7 @@ namespace QuaroRo
                 // As with the PVT log, rows are buffered until the record numbered senLogSize - 1
                 // arrives. The bounds check stops the copy at the number of rows actually
                 // buffered.
-                if (num == senLogSize - 1)
+                if (recordNumber == senLogSize - 1)
                 {
                     for (int i = 0; i < SENLogAck.Count; i++)
                     {

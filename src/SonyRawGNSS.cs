@@ -185,22 +185,22 @@ namespace QuaroRo
         /// </summary>
         public void getXSRAWData(string str)
         {
-            string[] strArray = str.Split(',');
-            if (strArray.Length > 16)
+            string[] fields = str.Split(',');
+            if (fields.Length > 16)
             {
                 int i = 0;
                 int tmpSystemID = 0, tmpSatelliteID = 0;
                 int parseSystemID, parseSatelliteID;
                 // If either ID fails to parse, no pair is recorded, and the row search below looks
                 // for IDs 0 and 0.
-                if (int.TryParse(strArray[3], out parseSystemID) && int.TryParse(strArray[4], out parseSatelliteID))
+                if (int.TryParse(fields[3], out parseSystemID) && int.TryParse(fields[4], out parseSatelliteID))
                 {
                     tmpSystemID = parseSystemID;
                     tmpSatelliteID = parseSatelliteID;
                     SVList.Add(new Tuple<int, int>(parseSystemID, parseSatelliteID));
                 }
                 for (int j = 0; j < svXSRaw.Length; j++)
-                    svXSRaw[j] = strArray[3 + j];
+                    svXSRaw[j] = fields[3 + j];
                 // Finds the existing row for this satellite. After a match, the break leaves i
                 // below Items.Count.
                 for (i = 0; i < listView1.Items.Count; i++)

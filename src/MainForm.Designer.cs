@@ -425,22 +425,22 @@ namespace QuaroRo
 			TheRawDataForm = new RawDataForm(this);
 		}
 
-		private void MapToolControl(bool flag)
+		private void MapToolControl(bool showPlaybackTools)
 		{
-			toolStripBtnPlay.Visible = flag;
-			toolStripLabel1.Visible = flag;
-			toolStripNumberControlPlayTime.Visible = flag;
-			toolStripLabel2.Visible = flag;
-			toolStripSeparator1.Visible = flag;
-			toolStripBtnPause.Visible = flag;
-			toolStripSeparator3.Visible = flag;
-			toolStripBtnStop.Visible = flag;
-			toolStripSeparator2.Visible = flag;
-			toolStripBtnGoto.Visible = flag;
-			toolStripNumberControlGoto.Visible = flag;
-			toolStripLabel4.Visible = flag;
-			toolStripSeparator4.Visible = flag;
-			toolStripLabelStep.Visible = flag;
+			toolStripBtnPlay.Visible = showPlaybackTools;
+			toolStripLabel1.Visible = showPlaybackTools;
+			toolStripNumberControlPlayTime.Visible = showPlaybackTools;
+			toolStripLabel2.Visible = showPlaybackTools;
+			toolStripSeparator1.Visible = showPlaybackTools;
+			toolStripBtnPause.Visible = showPlaybackTools;
+			toolStripSeparator3.Visible = showPlaybackTools;
+			toolStripBtnStop.Visible = showPlaybackTools;
+			toolStripSeparator2.Visible = showPlaybackTools;
+			toolStripBtnGoto.Visible = showPlaybackTools;
+			toolStripNumberControlGoto.Visible = showPlaybackTools;
+			toolStripLabel4.Visible = showPlaybackTools;
+			toolStripSeparator4.Visible = showPlaybackTools;
+			toolStripLabelStep.Visible = showPlaybackTools;
 		}
 
 		private void MainForm_Load(object sender, EventArgs e)
@@ -450,7 +450,7 @@ namespace QuaroRo
 			((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Maximum = new decimal(new int[4]{ 999999, 0, 0, 0 });
 			((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Minimum = decimal.One;
 			((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Value = decimal.One;
-			MapToolControl(flag: false);
+			MapToolControl(showPlaybackTools: false);
 			setDefaultUI();
 			if (Properties.Settings.Default.COM.Contains("COM"))
 			{
@@ -1253,7 +1253,7 @@ namespace QuaroRo
 				SetTSSL(2, "N/A");
 				chipChecked = false;
 				PlayStatus = -1;
-				MapToolControl(flag: false);
+				MapToolControl(showPlaybackTools: false);
 				TheChartForm.control_File(status: true);
 				toolStripBTNrestart.Enabled = true;
 				if (checkChipThread == null)
@@ -2154,7 +2154,7 @@ namespace QuaroRo
 			}
 			SetChip(-1, "");
 			StopRecvTimer();
-			MapToolControl(flag: true);
+			MapToolControl(showPlaybackTools: true);
 			TheCEPForm.Reset();
 			toolStripComboBoxCOM.Enabled = true;
 			toolStripComboBoxPort.Enabled = true;

@@ -482,33 +482,33 @@ namespace QuaroRo
 		private void DefaultLayout()
 		{
 			layout = 0;
-			int num = (base.ClientSize.Width - 5) / 3;
-			int num2 = (base.ClientSize.Height - menuStrip1.Size.Height - 30 - toolStrip1.Size.Height) / 2;
+			int paneWidth = (base.ClientSize.Width - 5) / 3;
+			int paneHeight = (base.ClientSize.Height - menuStrip1.Size.Height - 30 - toolStrip1.Size.Height) / 2;
 			TheCommandForm.Location = new Point(0, 0);
-			TheCommandForm.Size = new Size(num, num2);
+			TheCommandForm.Size = new Size(paneWidth, paneHeight);
 			TheCommandForm.Show();
-			TheNMEAForm.Location = new Point(num, 0);
-			TheNMEAForm.Size = new Size(num, num2);
+			TheNMEAForm.Location = new Point(paneWidth, 0);
+			TheNMEAForm.Size = new Size(paneWidth, paneHeight);
 			TheNMEAForm.Show();
-			TheCNRSignalForm.Location = new Point(num * 2, 0);
-			TheCNRSignalForm.Size = new Size(num, num2);
+			TheCNRSignalForm.Location = new Point(paneWidth * 2, 0);
+			TheCNRSignalForm.Size = new Size(paneWidth, paneHeight);
 			TheCNRSignalForm.Show();
-			TheSkyPlotForm.Location = new Point(0, num2);
-			TheSkyPlotForm.Size = new Size(num, num2);
+			TheSkyPlotForm.Location = new Point(0, paneHeight);
+			TheSkyPlotForm.Size = new Size(paneWidth, paneHeight);
 			TheSkyPlotForm.Show();
-			TheChartForm.Location = new Point(num, num2);
-			TheChartForm.Size = new Size(num, num2);
+			TheChartForm.Location = new Point(paneWidth, paneHeight);
+			TheChartForm.Size = new Size(paneWidth, paneHeight);
 			TheChartForm.Show();
 			if (IEExist)
 			{
 				TheMapForm.Show();
-				TheMapForm.Location = new Point(num * 2, num2);
-				TheMapForm.Size = new Size(num, num2);
+				TheMapForm.Location = new Point(paneWidth * 2, paneHeight);
+				TheMapForm.Size = new Size(paneWidth, paneHeight);
 			}
 			else
 			{
-				TheCEPForm.Location = new Point(num * 2, num2);
-				TheCEPForm.Size = new Size(num, num2);
+				TheCEPForm.Location = new Point(paneWidth * 2, paneHeight);
+				TheCEPForm.Size = new Size(paneWidth, paneHeight);
 				TheCEPForm.Show();
 			}
 			commandTxAndRxListToolStripMenuItem.Checked = true;
@@ -632,10 +632,10 @@ namespace QuaroRo
 				TheCommandForm.InsertTxMsg(text);
 				while (true)
 				{
-					string text2 = SWModemPort.Read();
-					if (text2.Contains("OK"))
+					string modemReply = SWModemPort.Read();
+					if (modemReply.Contains("OK"))
 					{
-						TheCommandForm.InsertRxMsg(text2);
+						TheCommandForm.InsertRxMsg(modemReply);
 						break;
 					}
 					Thread.Sleep(100);
@@ -780,18 +780,18 @@ namespace QuaroRo
 				{
 					continue;
 				}
-				int num = text.IndexOf('$');
+				int sentenceStart = text.IndexOf('$');
 				if (text[0] == '@' || text[0] == '+')
 				{
-					num = 0;
+					sentenceStart = 0;
 				}
-				if (num < 0)
+				if (sentenceStart < 0)
 				{
 					continue;
 				}
-				string text2 = text.Substring(num);
-				text2 = Regex.Replace(text2, "[^\\u0020-\\u007F]", "");
-				UpdateAll(text2 + "\r\n");
+				string sentence = text.Substring(sentenceStart);
+				sentence = Regex.Replace(sentence, "[^\\u0020-\\u007F]", "");
+				UpdateAll(sentence + "\r\n");
 				if (text.Contains("GGA"))
 				{
 					break;

@@ -1094,13 +1094,13 @@ namespace QuaroRo
 		private void RegisterHidNotification()
 		{
 			Win32.DEV_BROADCAST_DEVICEINTERFACE dEV_BROADCAST_DEVICEINTERFACE = default(Win32.DEV_BROADCAST_DEVICEINTERFACE);
-			int num = Marshal.SizeOf(dEV_BROADCAST_DEVICEINTERFACE);
-			dEV_BROADCAST_DEVICEINTERFACE.dbcc_size = num;
+			int filterSize = Marshal.SizeOf(dEV_BROADCAST_DEVICEINTERFACE);
+			dEV_BROADCAST_DEVICEINTERFACE.dbcc_size = filterSize;
 			dEV_BROADCAST_DEVICEINTERFACE.dbcc_devicetype = 5;
 			dEV_BROADCAST_DEVICEINTERFACE.dbcc_reserved = 0;
 			dEV_BROADCAST_DEVICEINTERFACE.dbcc_classguid = Win32.GUID_DEVINTERFACE_HID;
 			dEV_BROADCAST_DEVICEINTERFACE.dbcc_name = 0;
-			IntPtr intPtr = Marshal.AllocHGlobal(num);
+			IntPtr intPtr = Marshal.AllocHGlobal(filterSize);
 			Marshal.StructureToPtr(dEV_BROADCAST_DEVICEINTERFACE, intPtr, fDeleteOld: true);
 			IntPtr intPtr2 = Win32.RegisterDeviceNotification(Handle, intPtr, 0);
 			if (intPtr2 == IntPtr.Zero)
@@ -1202,12 +1202,12 @@ namespace QuaroRo
 		private void openPort()
 		{
 			string text = "";
-			string text2 = "";
+			string baudRate = "";
 			if (toolStripComboBoxPort.SelectedIndex != -1)
 			{
 				text = toolStripComboBoxCOM.SelectedItem.ToString() + toolStripComboBoxPort.SelectedItem.ToString();
 			}
-			text2 = toolStripComboBoxBaud.SelectedItem.ToString();
+			baudRate = toolStripComboBoxBaud.SelectedItem.ToString();
 			if (text.Contains("USB"))
 			{
 				usingUSB = Convert.ToInt16(text.Split(new char[1] { 'B' })[1]);
@@ -1216,13 +1216,13 @@ namespace QuaroRo
 			{
 				usingUSB = 0;
 			}
-			if (text.Length <= 0 || text2.Length <= 0)
+			if (text.Length <= 0 || baudRate.Length <= 0)
 			{
 				return;
 			}
-			SWComPort = new CPort(text, text2, usingUSB, this);
+			SWComPort = new CPort(text, baudRate, usingUSB, this);
 			TheCommandForm.ClearList();
-			if (SWComPort.Open(text, text2) == 0)
+			if (SWComPort.Open(text, baudRate) == 0)
 			{
 				toolStripComboBoxCOM.Enabled = false;
 				toolStripComboBoxPort.Enabled = false;
@@ -1230,7 +1230,7 @@ namespace QuaroRo
 				Properties.Settings.Default.BaudRate_int = toolStripComboBoxBaud.SelectedIndex;
 				Properties.Settings.Default.Port_int = toolStripComboBoxPort.SelectedIndex;
 				Properties.Settings.Default.COM = text;
-				Properties.Settings.Default.BaudRate = text2;
+				Properties.Settings.Default.BaudRate = baudRate;
 				Properties.Settings.Default.Save();
 				StopRecvTimer();
 				if (SR != null)

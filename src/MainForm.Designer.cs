@@ -2036,14 +2036,14 @@ namespace QuaroRo
 					}
 					if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 					{
-						int num = 0;
+						int checksum = 0;
 						string empty = string.Empty;
 						empty = "PMTK299,1";
 						for (int i = 0; i < empty.Length; i++)
 						{
-							num ^= Convert.ToByte(empty[i]);
+							checksum ^= Convert.ToByte(empty[i]);
 						}
-						string text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+						string text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 						SWComPort.Write(text);
 					}
 					else if (chipVersion == 2)
@@ -2069,16 +2069,16 @@ namespace QuaroRo
 					toolStripBtnRecordDebugMsg.Image = Properties.Resources.Debug1;
 					if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 					{
-						int num2 = 0;
+						int checksum = 0;
 						string empty2 = string.Empty;
 						empty2 = "PMTK299,0";
 						for (int j = 0; j < empty2.Length; j++)
 						{
-							num2 ^= Convert.ToByte(empty2[j]);
+							checksum ^= Convert.ToByte(empty2[j]);
 						}
-						string text2 = "$" + empty2 + "*" + num2.ToString("X2") + Environment.NewLine;
-						SWComPort.Write(text2);
-						TheCommandForm.InsertTxMsg(text2);
+						string debugOffSentence = "$" + empty2 + "*" + checksum.ToString("X2") + Environment.NewLine;
+						SWComPort.Write(debugOffSentence);
+						TheCommandForm.InsertTxMsg(debugOffSentence);
 					}
 					else if (chipVersion == 2)
 					{

@@ -2173,17 +2173,17 @@ namespace QuaroRo
 		{
 			if (SR != null)
 			{
-				int num = 0;
+				int ggaCount = 0;
 				while (!SR.EndOfStream)
 				{
 					string text = SR.ReadLine();
 					totalNMEACount++;
 					if (text.Contains("GPGGA") || text.Contains("GNGGA"))
 					{
-						num++;
+						ggaCount++;
 					}
 				}
-				TotalGPGGA = num;
+				TotalGPGGA = ggaCount;
 				SR.DiscardBufferedData();
 				SR.BaseStream.Seek(0L, SeekOrigin.Begin);
 			}
@@ -2234,13 +2234,13 @@ namespace QuaroRo
 
 		private void toolStripBtnGoto_Click(object sender, EventArgs e)
 		{
-			int num = (int)((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Value;
-			if (num > TotalGPGGA)
+			int targetStep = (int)toolStripNumberControlGoto.NumericUpDownControl.Value;
+			if (targetStep > TotalGPGGA)
 			{
 				MessageBox.Show("The step value is out of range!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			int num2 = 0;
+			int ggaCount = 0;
 			if (SR == null)
 			{
 				return;
@@ -2258,14 +2258,14 @@ namespace QuaroRo
 				text = SR.ReadLine();
 				if (text.Contains("GGA"))
 				{
-					num2++;
-					if (num2 == num)
+					ggaCount++;
+					if (ggaCount == targetStep)
 					{
 						break;
 					}
 				}
 			}
-			CurrentGPGGA = num;
+			CurrentGPGGA = targetStep;
 			readLogTime = 1000 / (int)((NumericUpDown)(object)toolStripNumberControlPlayTime.NumericUpDownControl).Value;
 			if (PlayStatus == 0)
 			{

@@ -2418,27 +2418,27 @@ namespace QuaroRo
 					MessageBox.Show("No internet connection!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
-				int num = 0;
+				int checksum = 0;
 				string empty = string.Empty;
 				empty = "PMTK250,1,3," + Properties.Settings.Default.NtripBaudRate;
 				for (int i = 0; i < empty.Length; i++)
 				{
-					num ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(empty[i]);
 				}
-				string text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				string text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				Thread.Sleep(1000);
-				num = 0;
+				checksum = 0;
 				empty = "PMTK301,1";
 				for (int j = 0; j < empty.Length; j++)
 				{
-					num ^= Convert.ToByte(empty[j]);
+					checksum ^= Convert.ToByte(empty[j]);
 				}
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				Thread.Sleep(1000);
 				DateTime now = DateTime.Now;
-				string text2 = string.Format("{0:HH}{1:mm}{2:ss}.000", now, now, now);
+				string ggaTime = string.Format("{0:HH}{1:mm}{2:ss}.000", now, now, now);
 				string ntripLatitude;
 				string ntripNS;
 				if (Properties.Settings.Default.NtripLocation == "Dynamic")
@@ -2463,13 +2463,13 @@ namespace QuaroRo
 					ntripLongitude = Properties.Settings.Default.NtripLongitude;
 					ntripEW = Properties.Settings.Default.NtripEW;
 				}
-				num = 0;
-				string empty2 = ("GPGGA," + text2 + "," + ntripLatitude + "," + ntripNS + "," + ntripLongitude + "," + ntripEW + ",1,07,1.24,18.505,M,17.806,M,,");
+				checksum = 0;
+				string empty2 = ("GPGGA," + ggaTime + "," + ntripLatitude + "," + ntripNS + "," + ntripLongitude + "," + ntripEW + ",1,07,1.24,18.505,M,17.806,M,,");
 				for (int k = 0; k < empty2.Length; k++)
 				{
-					num ^= Convert.ToByte(empty2[k]);
+					checksum ^= Convert.ToByte(empty2[k]);
 				}
-				string s = "$" + empty2 + "*" + num.ToString("X2") + Environment.NewLine;
+				string s = "$" + empty2 + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SetTheArgs(Encoding.Default.GetBytes(Properties.Settings.Default.NtripAddress), Encoding.Default.GetBytes(Properties.Settings.Default.NtripPort), Encoding.Default.GetBytes(Properties.Settings.Default.NtripUsername), Encoding.Default.GetBytes(Properties.Settings.Default.NtripPassword), Encoding.Default.GetBytes(s), Encoding.Default.GetBytes(Properties.Settings.Default.NtripStream), Convert.ToInt32(Properties.Settings.Default.NtripBaudRate), Encoding.Default.GetBytes(Properties.Settings.Default.NtripCOMPort));
 				SetAuth(1);
 				Thread thread = new Thread(NtripThread);
@@ -2491,11 +2491,10 @@ namespace QuaroRo
 
 		private void NtripThread()
 		{
-			int num = 0;
-			num = NTRIP_Run();
-			if (num == -1 || num == 2 || num == 20)
+			int ntripStatus = NTRIP_Run();
+			if (ntripStatus == -1 || ntripStatus == 2 || ntripStatus == 20)
 			{
-				EnableNtrip = num;
+				EnableNtrip = ntripStatus;
 			}
 		}
 

@@ -2517,7 +2517,7 @@ namespace QuaroRo
 			}
 			string empty = string.Empty;
 			string text = string.Empty;
-			int num = 0;
+			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
 				empty = "PMTK605";
@@ -2531,29 +2531,29 @@ namespace QuaroRo
 				empty = "PMTK605";
 				for (int i = 0; i < empty.Length; i++)
 				{
-					num ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(empty[i]);
 				}
 				Thread.Sleep(10);
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				Thread.Sleep(10);
 				empty = "PHD,0A,05,,A";
-				num = 0;
+				checksum = 0;
 				for (int j = 0; j < empty.Length; j++)
 				{
-					num ^= Convert.ToByte(empty[j]);
+					checksum ^= Convert.ToByte(empty[j]);
 				}
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 			}
 			if (empty != "")
 			{
-				num = 0;
+				checksum = 0;
 				for (int k = 0; k < empty.Length; k++)
 				{
-					num ^= Convert.ToByte(empty[k]);
+					checksum ^= Convert.ToByte(empty[k]);
 				}
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				TheCommandForm.InsertTxMsg(text);
 			}
@@ -2574,21 +2574,21 @@ namespace QuaroRo
 		private void toolStripButtonEPH_Click(object sender, EventArgs e)
 		{
 			DialogResult dialogResult = MessageBox.Show("Open EPH?", "Open EPH", MessageBoxButtons.YesNo);
-			byte[] array = new byte[9] { 241, 217, 6, 16, 1, 0, 1, 24, 98 };
+			byte[] ephCommand = new byte[9] { 241, 217, 6, 16, 1, 0, 1, 24, 98 };
 			if (dialogResult == DialogResult.Yes)
 			{
-				array[6] = 1;
-				array[7] = 24;
-				array[8] = 98;
+				ephCommand[6] = 1;
+				ephCommand[7] = 24;
+				ephCommand[8] = 98;
 			}
 			else
 			{
-				array[6] = 0;
-				array[7] = 23;
-				array[8] = 97;
+				ephCommand[6] = 0;
+				ephCommand[7] = 23;
+				ephCommand[8] = 97;
 			}
-			SWComPort.Write(array);
-			TheCommandForm.InsertTxMsg(BitConverter.ToString(array).Replace("-", " "));
+			SWComPort.Write(ephCommand);
+			TheCommandForm.InsertTxMsg(BitConverter.ToString(ephCommand).Replace("-", " "));
 		}
 
 		private void TTFFToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2786,7 +2786,7 @@ namespace QuaroRo
 
 		private void rawDataToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			int num = 0;
+			int checksum = 0;
 			if (!rawDataToolStripMenuItem.Checked)
 			{
 				if (chipVersion != 0 && chipVersion != 1 && chipVersion != 3)
@@ -2806,9 +2806,9 @@ namespace QuaroRo
 				empty = "PGCMD,60,0,0," + Properties.Settings.Default.NtripBaudRate;
 				for (int i = 0; i < empty.Length; i++)
 				{
-					num ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(empty[i]);
 				}
-				string text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				string text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				if (SWComPort != null)
 				{
 					SWComPort.Write(text);
@@ -2830,12 +2830,12 @@ namespace QuaroRo
 			empty2 = "PGCMD,60,0,-1," + Properties.Settings.Default.NtripBaudRate;
 			for (int j = 0; j < empty2.Length; j++)
 			{
-				num ^= Convert.ToByte(empty2[j]);
+				checksum ^= Convert.ToByte(empty2[j]);
 			}
-			string text2 = "$" + empty2 + "*" + num.ToString("X2") + Environment.NewLine;
+			string rawOffSentence = "$" + empty2 + "*" + checksum.ToString("X2") + Environment.NewLine;
 			if (SWComPort != null)
 			{
-				SWComPort.Write(text2);
+				SWComPort.Write(rawOffSentence);
 			}
 			TheRawDataForm.Hide();
 			rawDataToolStripMenuItem.Checked = false;

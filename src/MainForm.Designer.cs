@@ -2910,7 +2910,7 @@ namespace QuaroRo
 			{
 				string empty = string.Empty;
 				string text = string.Empty;
-				int num = 0;
+				int checksum = 0;
 				if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 				{
 					empty = "PMTK104";
@@ -2919,9 +2919,9 @@ namespace QuaroRo
 				{
 					for (int i = 0; i < empty.Length; i++)
 					{
-						num ^= Convert.ToByte(empty[i]);
+						checksum ^= Convert.ToByte(empty[i]);
 					}
-					text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+					text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 					SWComPort.Write(text);
 					TheCommandForm.InsertTxMsg(text);
 				}
@@ -2936,7 +2936,7 @@ namespace QuaroRo
 			}
 			string empty = string.Empty;
 			string text = string.Empty;
-			int num = 0;
+			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
 				empty = "PMTK103";
@@ -2949,9 +2949,9 @@ namespace QuaroRo
 			{
 				for (int i = 0; i < empty.Length; i++)
 				{
-					num ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(empty[i]);
 				}
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				TheCommandForm.InsertTxMsg(text);
 			}
@@ -3003,7 +3003,7 @@ namespace QuaroRo
 			}
 			string empty = string.Empty;
 			string text = string.Empty;
-			int num = 0;
+			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
 				empty = "PMTK102";
@@ -3016,9 +3016,9 @@ namespace QuaroRo
 			{
 				for (int i = 0; i < empty.Length; i++)
 				{
-					num ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(empty[i]);
 				}
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				TheCommandForm.InsertTxMsg(text);
 				return;
@@ -3056,7 +3056,7 @@ namespace QuaroRo
 			}
 			string empty = string.Empty;
 			string text = string.Empty;
-			int num = 0;
+			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
 				empty = "PMTK101";
@@ -3069,9 +3069,9 @@ namespace QuaroRo
 			{
 				for (int i = 0; i < empty.Length; i++)
 				{
-					num ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(empty[i]);
 				}
-				text = "$" + empty + "*" + num.ToString("X2") + Environment.NewLine;
+				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SWComPort.Write(text);
 				TheCommandForm.InsertTxMsg(text);
 				return;

@@ -445,11 +445,11 @@ namespace QuaroRo
 
 		private void MainForm_Load(object sender, EventArgs e)
 		{
-			((NumericUpDown)(object)toolStripNumberControlPlayTime.NumericUpDownControl).Maximum = new decimal(new int[4]{ 5, 0, 0, 0 });
-			((NumericUpDown)(object)toolStripNumberControlPlayTime.NumericUpDownControl).Minimum = decimal.One;
-			((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Maximum = new decimal(new int[4]{ 999999, 0, 0, 0 });
-			((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Minimum = decimal.One;
-			((NumericUpDown)(object)toolStripNumberControlGoto.NumericUpDownControl).Value = decimal.One;
+			toolStripNumberControlPlayTime.NumericUpDownControl.Maximum = new decimal(new int[4]{ 5, 0, 0, 0 });
+			toolStripNumberControlPlayTime.NumericUpDownControl.Minimum = decimal.One;
+			toolStripNumberControlGoto.NumericUpDownControl.Maximum = new decimal(new int[4]{ 999999, 0, 0, 0 });
+			toolStripNumberControlGoto.NumericUpDownControl.Minimum = decimal.One;
+			toolStripNumberControlGoto.NumericUpDownControl.Value = decimal.One;
 			MapToolControl(showPlaybackTools: false);
 			setDefaultUI();
 			if (Properties.Settings.Default.COM.Contains("COM"))
@@ -2196,7 +2196,7 @@ namespace QuaroRo
 				MessageBox.Show("Please load NMEA log file first!", "Information", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
-			readLogTime = 1000 / (int)((NumericUpDown)(object)toolStripNumberControlPlayTime.NumericUpDownControl).Value;
+			readLogTime = 1000 / (int)toolStripNumberControlPlayTime.NumericUpDownControl.Value;
 			if (CurrentGPGGA == 0)
 			{
 				TheCEPForm.Reset();
@@ -2266,7 +2266,7 @@ namespace QuaroRo
 				}
 			}
 			CurrentGPGGA = targetStep;
-			readLogTime = 1000 / (int)((NumericUpDown)(object)toolStripNumberControlPlayTime.NumericUpDownControl).Value;
+			readLogTime = 1000 / (int)toolStripNumberControlPlayTime.NumericUpDownControl.Value;
 			if (PlayStatus == 0)
 			{
 				PlayStatus = 1;

@@ -1093,17 +1093,17 @@ namespace QuaroRo
 
 		private void RegisterHidNotification()
 		{
-			Win32.DEV_BROADCAST_DEVICEINTERFACE dEV_BROADCAST_DEVICEINTERFACE = default(Win32.DEV_BROADCAST_DEVICEINTERFACE);
-			int filterSize = Marshal.SizeOf(dEV_BROADCAST_DEVICEINTERFACE);
-			dEV_BROADCAST_DEVICEINTERFACE.dbcc_size = filterSize;
-			dEV_BROADCAST_DEVICEINTERFACE.dbcc_devicetype = 5;
-			dEV_BROADCAST_DEVICEINTERFACE.dbcc_reserved = 0;
-			dEV_BROADCAST_DEVICEINTERFACE.dbcc_classguid = Win32.GUID_DEVINTERFACE_HID;
-			dEV_BROADCAST_DEVICEINTERFACE.dbcc_name = 0;
-			IntPtr intPtr = Marshal.AllocHGlobal(filterSize);
-			Marshal.StructureToPtr(dEV_BROADCAST_DEVICEINTERFACE, intPtr, fDeleteOld: true);
-			IntPtr intPtr2 = Win32.RegisterDeviceNotification(Handle, intPtr, 0);
-			if (intPtr2 == IntPtr.Zero)
+			Win32.DEV_BROADCAST_DEVICEINTERFACE filter = default(Win32.DEV_BROADCAST_DEVICEINTERFACE);
+			int filterSize = Marshal.SizeOf(filter);
+			filter.dbcc_size = filterSize;
+			filter.dbcc_devicetype = 5;
+			filter.dbcc_reserved = 0;
+			filter.dbcc_classguid = Win32.GUID_DEVINTERFACE_HID;
+			filter.dbcc_name = 0;
+			IntPtr filterBuffer = Marshal.AllocHGlobal(filterSize);
+			Marshal.StructureToPtr(filter, filterBuffer, fDeleteOld: true);
+			IntPtr notificationHandle = Win32.RegisterDeviceNotification(Handle, filterBuffer, 0);
+			if (notificationHandle == IntPtr.Zero)
 			{
 				MessageBox.Show("Register HID Notification failed! " + Win32.GetLastError(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}

@@ -1297,12 +1297,11 @@ namespace QuaroRo
 			{
 				return;
 			}
-			string empty = string.Empty;
-			string empty2 = string.Empty;
-			empty2 = "115200";
+			string portName = string.Empty;
+			string baudRate = "115200";
 			if (com != "")
 			{
-				empty = com;
+				portName = com;
 				ScanModemPort();
 				for (int i = 0; i < toolStripComboBoxModemPort.Items.Count; i++)
 				{
@@ -1314,20 +1313,20 @@ namespace QuaroRo
 			}
 			else if (toolStripComboBoxModemPort.SelectedIndex != -1)
 			{
-				empty = toolStripComboBoxModemPort.SelectedItem.ToString();
+				portName = toolStripComboBoxModemPort.SelectedItem.ToString();
 			}
 			if (TheCommandForm != null)
 			{
 				TheCommandForm.ClearList();
 			}
-			if (empty.Length <= 0 || empty2.Length <= 0)
+			if (portName.Length <= 0 || baudRate.Length <= 0)
 			{
 				return;
 			}
 			SWModemPort = new SPort(this);
-			if (SWModemPort.Open(empty))
+			if (SWModemPort.Open(portName))
 			{
-				Properties.Settings.Default.ModemPort = empty;
+				Properties.Settings.Default.ModemPort = portName;
 				Properties.Settings.Default.Save();
 				TheCommandForm.InsertRxMsg("Modem Port Connect Successful!");
 				Thread.Sleep(100);

@@ -1201,35 +1201,35 @@ namespace QuaroRo
 
 		private void openPort()
 		{
-			string text = "";
+			string portName = "";
 			string baudRate = "";
 			if (toolStripComboBoxPort.SelectedIndex != -1)
 			{
-				text = toolStripComboBoxCOM.SelectedItem.ToString() + toolStripComboBoxPort.SelectedItem.ToString();
+				portName = toolStripComboBoxCOM.SelectedItem.ToString() + toolStripComboBoxPort.SelectedItem.ToString();
 			}
 			baudRate = toolStripComboBoxBaud.SelectedItem.ToString();
-			if (text.Contains("USB"))
+			if (portName.Contains("USB"))
 			{
-				usingUSB = Convert.ToInt16(text.Split(new char[1] { 'B' })[1]);
+				usingUSB = Convert.ToInt16(portName.Split(new char[1] { 'B' })[1]);
 			}
 			else
 			{
 				usingUSB = 0;
 			}
-			if (text.Length <= 0 || baudRate.Length <= 0)
+			if (portName.Length <= 0 || baudRate.Length <= 0)
 			{
 				return;
 			}
-			SWComPort = new CPort(text, baudRate, usingUSB, this);
+			SWComPort = new CPort(portName, baudRate, usingUSB, this);
 			TheCommandForm.ClearList();
-			if (SWComPort.Open(text, baudRate) == 0)
+			if (SWComPort.Open(portName, baudRate) == 0)
 			{
 				toolStripComboBoxCOM.Enabled = false;
 				toolStripComboBoxPort.Enabled = false;
 				toolStripComboBoxBaud.Enabled = false;
 				Properties.Settings.Default.BaudRate_int = toolStripComboBoxBaud.SelectedIndex;
 				Properties.Settings.Default.Port_int = toolStripComboBoxPort.SelectedIndex;
-				Properties.Settings.Default.COM = text;
+				Properties.Settings.Default.COM = portName;
 				Properties.Settings.Default.BaudRate = baudRate;
 				Properties.Settings.Default.Save();
 				StopRecvTimer();

@@ -2036,14 +2036,13 @@ namespace QuaroRo
 					if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 					{
 						int checksum = 0;
-						string empty = string.Empty;
-						empty = "PMTK299,1";
-						for (int i = 0; i < empty.Length; i++)
+						string debugOnBody = "PMTK299,1";
+						for (int i = 0; i < debugOnBody.Length; i++)
 						{
-							checksum ^= Convert.ToByte(empty[i]);
+							checksum ^= Convert.ToByte(debugOnBody[i]);
 						}
-						string text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-						SWComPort.Write(text);
+						string debugOnSentence = "$" + debugOnBody + "*" + checksum.ToString("X2") + Environment.NewLine;
+						SWComPort.Write(debugOnSentence);
 					}
 					else if (chipVersion == 2)
 					{
@@ -2069,13 +2068,12 @@ namespace QuaroRo
 					if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 					{
 						int checksum = 0;
-						string empty2 = string.Empty;
-						empty2 = "PMTK299,0";
-						for (int j = 0; j < empty2.Length; j++)
+						string debugOffBody = "PMTK299,0";
+						for (int j = 0; j < debugOffBody.Length; j++)
 						{
-							checksum ^= Convert.ToByte(empty2[j]);
+							checksum ^= Convert.ToByte(debugOffBody[j]);
 						}
-						string debugOffSentence = "$" + empty2 + "*" + checksum.ToString("X2") + Environment.NewLine;
+						string debugOffSentence = "$" + debugOffBody + "*" + checksum.ToString("X2") + Environment.NewLine;
 						SWComPort.Write(debugOffSentence);
 						TheCommandForm.InsertTxMsg(debugOffSentence);
 					}

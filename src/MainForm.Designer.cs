@@ -2416,23 +2416,22 @@ namespace QuaroRo
 					return;
 				}
 				int checksum = 0;
-				string empty = string.Empty;
-				empty = "PMTK250,1,3," + Properties.Settings.Default.NtripBaudRate;
-				for (int i = 0; i < empty.Length; i++)
+				string pmtkBody = "PMTK250,1,3," + Properties.Settings.Default.NtripBaudRate;
+				for (int i = 0; i < pmtkBody.Length; i++)
 				{
-					checksum ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(pmtkBody[i]);
 				}
-				string text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
+				string pmtkSentence = "$" + pmtkBody + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(pmtkSentence);
 				Thread.Sleep(1000);
 				checksum = 0;
-				empty = "PMTK301,1";
-				for (int j = 0; j < empty.Length; j++)
+				pmtkBody = "PMTK301,1";
+				for (int j = 0; j < pmtkBody.Length; j++)
 				{
-					checksum ^= Convert.ToByte(empty[j]);
+					checksum ^= Convert.ToByte(pmtkBody[j]);
 				}
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
+				pmtkSentence = "$" + pmtkBody + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(pmtkSentence);
 				Thread.Sleep(1000);
 				DateTime now = DateTime.Now;
 				string ggaTime = string.Format("{0:HH}{1:mm}{2:ss}.000", now, now, now);
@@ -2461,12 +2460,12 @@ namespace QuaroRo
 					ntripEW = Properties.Settings.Default.NtripEW;
 				}
 				checksum = 0;
-				string empty2 = ("GPGGA," + ggaTime + "," + ntripLatitude + "," + ntripNS + "," + ntripLongitude + "," + ntripEW + ",1,07,1.24,18.505,M,17.806,M,,");
-				for (int k = 0; k < empty2.Length; k++)
+				string ggaBody = ("GPGGA," + ggaTime + "," + ntripLatitude + "," + ntripNS + "," + ntripLongitude + "," + ntripEW + ",1,07,1.24,18.505,M,17.806,M,,");
+				for (int k = 0; k < ggaBody.Length; k++)
 				{
-					checksum ^= Convert.ToByte(empty2[k]);
+					checksum ^= Convert.ToByte(ggaBody[k]);
 				}
-				string s = "$" + empty2 + "*" + checksum.ToString("X2") + Environment.NewLine;
+				string s = "$" + ggaBody + "*" + checksum.ToString("X2") + Environment.NewLine;
 				SetTheArgs(Encoding.Default.GetBytes(Properties.Settings.Default.NtripAddress), Encoding.Default.GetBytes(Properties.Settings.Default.NtripPort), Encoding.Default.GetBytes(Properties.Settings.Default.NtripUsername), Encoding.Default.GetBytes(Properties.Settings.Default.NtripPassword), Encoding.Default.GetBytes(s), Encoding.Default.GetBytes(Properties.Settings.Default.NtripStream), Convert.ToInt32(Properties.Settings.Default.NtripBaudRate), Encoding.Default.GetBytes(Properties.Settings.Default.NtripCOMPort));
 				SetAuth(1);
 				Thread thread = new Thread(NtripThread);

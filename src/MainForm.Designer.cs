@@ -2798,16 +2798,15 @@ namespace QuaroRo
 					}
 					return;
 				}
-				string empty = string.Empty;
-				empty = "PGCMD,60,0,0," + Properties.Settings.Default.NtripBaudRate;
-				for (int i = 0; i < empty.Length; i++)
+				string rawOnBody = "PGCMD,60,0,0," + Properties.Settings.Default.NtripBaudRate;
+				for (int i = 0; i < rawOnBody.Length; i++)
 				{
-					checksum ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(rawOnBody[i]);
 				}
-				string text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
+				string rawOnSentence = "$" + rawOnBody + "*" + checksum.ToString("X2") + Environment.NewLine;
 				if (SWComPort != null)
 				{
-					SWComPort.Write(text);
+					SWComPort.Write(rawOnSentence);
 				}
 				TheRawDataForm.Show();
 				rawDataToolStripMenuItem.Checked = true;
@@ -2822,13 +2821,12 @@ namespace QuaroRo
 				}
 				return;
 			}
-			string empty2 = string.Empty;
-			empty2 = "PGCMD,60,0,-1," + Properties.Settings.Default.NtripBaudRate;
-			for (int j = 0; j < empty2.Length; j++)
+			string rawOffBody = "PGCMD,60,0,-1," + Properties.Settings.Default.NtripBaudRate;
+			for (int j = 0; j < rawOffBody.Length; j++)
 			{
-				checksum ^= Convert.ToByte(empty2[j]);
+				checksum ^= Convert.ToByte(rawOffBody[j]);
 			}
-			string rawOffSentence = "$" + empty2 + "*" + checksum.ToString("X2") + Environment.NewLine;
+			string rawOffSentence = "$" + rawOffBody + "*" + checksum.ToString("X2") + Environment.NewLine;
 			if (SWComPort != null)
 			{
 				SWComPort.Write(rawOffSentence);

@@ -2511,59 +2511,59 @@ namespace QuaroRo
 			{
 				return;
 			}
-			string empty = string.Empty;
-			string text = string.Empty;
+			string body = string.Empty;
+			string command = string.Empty;
 			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
-				empty = "PMTK605";
+				body = "PMTK605";
 			}
 			else if (chipVersion == 2)
 			{
-				empty = "PHD,0A,05,,A";
+				body = "PHD,0A,05,,A";
 			}
 			else if (chipVersion == -1)
 			{
-				empty = "PMTK605";
-				for (int i = 0; i < empty.Length; i++)
+				body = "PMTK605";
+				for (int i = 0; i < body.Length; i++)
 				{
-					checksum ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(body[i]);
 				}
 				Thread.Sleep(10);
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
+				command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(command);
 				Thread.Sleep(10);
-				empty = "PHD,0A,05,,A";
+				body = "PHD,0A,05,,A";
 				checksum = 0;
-				for (int j = 0; j < empty.Length; j++)
+				for (int j = 0; j < body.Length; j++)
 				{
-					checksum ^= Convert.ToByte(empty[j]);
+					checksum ^= Convert.ToByte(body[j]);
 				}
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
+				command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(command);
 			}
-			if (empty != "")
+			if (body != "")
 			{
 				checksum = 0;
-				for (int k = 0; k < empty.Length; k++)
+				for (int k = 0; k < body.Length; k++)
 				{
-					checksum ^= Convert.ToByte(empty[k]);
+					checksum ^= Convert.ToByte(body[k]);
 				}
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 			}
 			if (chipVersion == 4 || chipVersion == 5 || chipVersion == 6)
 			{
-				text = ((!forDevelop) ? ("AT+GNSSVERS?" + Environment.NewLine) : ("@VER" + Environment.NewLine));
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = ((!forDevelop) ? ("AT+GNSSVERS?" + Environment.NewLine) : ("@VER" + Environment.NewLine));
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 			}
 			else if ((chipVersion == 8 || chipVersion == 9 || chipVersion == 10) && SWModemPort != null)
 			{
-				text = "ATI" + Environment.NewLine;
-				SWModemPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = "ATI" + Environment.NewLine;
+				SWModemPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 			}
 		}
 

@@ -2902,22 +2902,22 @@ namespace QuaroRo
 		{
 			if (SWComPort != null && SWComPort.GetStatus() == 1)
 			{
-				string empty = string.Empty;
-				string text = string.Empty;
+				string body = string.Empty;
+				string command = string.Empty;
 				int checksum = 0;
 				if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 				{
-					empty = "PMTK104";
+					body = "PMTK104";
 				}
-				if (empty != "")
+				if (body != "")
 				{
-					for (int i = 0; i < empty.Length; i++)
+					for (int i = 0; i < body.Length; i++)
 					{
-						checksum ^= Convert.ToByte(empty[i]);
+						checksum ^= Convert.ToByte(body[i]);
 					}
-					text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-					SWComPort.Write(text);
-					TheCommandForm.InsertTxMsg(text);
+					command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+					SWComPort.Write(command);
+					TheCommandForm.InsertTxMsg(command);
 				}
 			}
 		}
@@ -2928,26 +2928,26 @@ namespace QuaroRo
 			{
 				return;
 			}
-			string empty = string.Empty;
-			string text = string.Empty;
+			string body = string.Empty;
+			string command = string.Empty;
 			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
-				empty = "PMTK103";
+				body = "PMTK103";
 			}
 			else if (chipVersion == 2 && bootMode == 1)
 			{
-				empty = "PHD,06,40,U,BB,1";
+				body = "PHD,06,40,U,BB,1";
 			}
-			if (empty != "")
+			if (body != "")
 			{
-				for (int i = 0; i < empty.Length; i++)
+				for (int i = 0; i < body.Length; i++)
 				{
-					checksum ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(body[i]);
 				}
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 			}
 			else if (chipVersion == 4 || chipVersion == 5)
 			{
@@ -2955,14 +2955,14 @@ namespace QuaroRo
 				{
 					SWComPort.Write("@GSTP" + Environment.NewLine);
 					Thread.Sleep(100);
-					text = "@GCD" + Environment.NewLine;
+					command = "@GCD" + Environment.NewLine;
 				}
 				else
 				{
-					text = "AT+GNSSSTART=0" + Environment.NewLine;
+					command = "AT+GNSSSTART=0" + Environment.NewLine;
 				}
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				if (SonyCMDForm != null)
 				{
 					SonyCMDForm.setStart();
@@ -2995,26 +2995,26 @@ namespace QuaroRo
 			{
 				return;
 			}
-			string empty = string.Empty;
-			string text = string.Empty;
+			string body = string.Empty;
+			string command = string.Empty;
 			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
-				empty = "PMTK102";
+				body = "PMTK102";
 			}
 			else if (chipVersion == 2 && bootMode == 1)
 			{
-				empty = "PHD,06,40,U,BB,2";
+				body = "PHD,06,40,U,BB,2";
 			}
-			if (empty != "")
+			if (body != "")
 			{
-				for (int i = 0; i < empty.Length; i++)
+				for (int i = 0; i < body.Length; i++)
 				{
-					checksum ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(body[i]);
 				}
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				return;
 			}
 			if (chipVersion == 4 || chipVersion == 5)
@@ -3023,14 +3023,14 @@ namespace QuaroRo
 				{
 					SWComPort.Write("@GSTP" + Environment.NewLine);
 					Thread.Sleep(100);
-					text = "@GSW" + Environment.NewLine;
+					command = "@GSW" + Environment.NewLine;
 				}
 				else
 				{
-					text = "AT+GNSSSTART=1" + Environment.NewLine;
+					command = "AT+GNSSSTART=1" + Environment.NewLine;
 				}
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				if (SonyCMDForm != null)
 				{
 					SonyCMDForm.setStart();
@@ -3048,26 +3048,26 @@ namespace QuaroRo
 			{
 				return;
 			}
-			string empty = string.Empty;
-			string text = string.Empty;
+			string body = string.Empty;
+			string command = string.Empty;
 			int checksum = 0;
 			if (chipVersion == 0 || chipVersion == 1 || chipVersion == 3)
 			{
-				empty = "PMTK101";
+				body = "PMTK101";
 			}
 			else if (chipVersion == 2 && bootMode == 1)
 			{
-				empty = "PHD,06,40,U,BB,3";
+				body = "PHD,06,40,U,BB,3";
 			}
-			if (empty != "")
+			if (body != "")
 			{
-				for (int i = 0; i < empty.Length; i++)
+				for (int i = 0; i < body.Length; i++)
 				{
-					checksum ^= Convert.ToByte(empty[i]);
+					checksum ^= Convert.ToByte(body[i]);
 				}
-				text = "$" + empty + "*" + checksum.ToString("X2") + Environment.NewLine;
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = "$" + body + "*" + checksum.ToString("X2") + Environment.NewLine;
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				return;
 			}
 			if (chipVersion == 4 || chipVersion == 5)
@@ -3076,14 +3076,14 @@ namespace QuaroRo
 				{
 					SWComPort.Write("@GSTP" + Environment.NewLine);
 					Thread.Sleep(100);
-					text = "@GSR" + Environment.NewLine;
+					command = "@GSR" + Environment.NewLine;
 				}
 				else
 				{
-					text = "AT+GNSSSTART=2" + Environment.NewLine;
+					command = "AT+GNSSSTART=2" + Environment.NewLine;
 				}
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				if (SonyCMDForm != null)
 				{
 					SonyCMDForm.setStart();

@@ -611,25 +611,25 @@ namespace QuaroRo
 			SWModemPort.PauseRecieve();
 			for (int i = 0; i < 4; i++)
 			{
-				string text = "";
+				string command = "";
 				switch (i)
 				{
 				case 0:
-					text = "AT!GPSEND=0";
+					command = "AT!GPSEND=0";
 					break;
 				case 1:
-					text = "AT!UNLOCK=\"A710\"";
+					command = "AT!UNLOCK=\"A710\"";
 					break;
 				case 2:
-					text = ((type == 0) ? "AT!GPSCOLDSTART" : ((type != 1) ? "at!gpsclrassist=0,0,0,0,1" : "at!gpsclrassist=1,0,0,0,1"));
+					command = ((type == 0) ? "AT!GPSCOLDSTART" : ((type != 1) ? "at!gpsclrassist=0,0,0,0,1" : "at!gpsclrassist=1,0,0,0,1"));
 					break;
 				case 3:
-					text = "at!gpstrack=1,180,50,1000,1";
+					command = "at!gpstrack=1,180,50,1000,1";
 					break;
 				}
-				text += Environment.NewLine;
-				SWModemPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command += Environment.NewLine;
+				SWModemPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				while (true)
 				{
 					string modemReply = SWModemPort.Read();
@@ -660,22 +660,22 @@ namespace QuaroRo
 				try
 				{
 					Thread.Sleep(2000);
-					string text = "AT+GNSSVERS?" + Environment.NewLine;
+					string command = "AT+GNSSVERS?" + Environment.NewLine;
 					if (SWComPort != null)
 					{
-						SWComPort.Write(text);
+						SWComPort.Write(command);
 					}
 					Thread.Sleep(1000);
-					text = "$PMTK605*31" + Environment.NewLine;
+					command = "$PMTK605*31" + Environment.NewLine;
 					if (SWComPort != null)
 					{
-						SWComPort.Write(text);
+						SWComPort.Write(command);
 					}
 					Thread.Sleep(1000);
-					text = "$PHD,0A,05,,A*69" + Environment.NewLine;
+					command = "$PHD,0A,05,,A*69" + Environment.NewLine;
 					if (SWComPort != null)
 					{
-						SWComPort.Write(text);
+						SWComPort.Write(command);
 					}
 					Thread.Sleep(1000);
 					checkBOOTmode();
@@ -3097,14 +3097,14 @@ namespace QuaroRo
 
 		private void hotStartTwoToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string command = "";
 			if (chipVersion == 4 || chipVersion == 5)
 			{
 				SWComPort.Write("@GSTP" + Environment.NewLine);
 				Thread.Sleep(100);
-				text = "@GSP" + Environment.NewLine;
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command = "@GSP" + Environment.NewLine;
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				if (SonyCMDForm != null)
 				{
 					SonyCMDForm.setStart();
@@ -3114,22 +3114,22 @@ namespace QuaroRo
 
 		private void stopPositioningToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			string text = "";
+			string command = "";
 			if (chipVersion == 4 || chipVersion == 5)
 			{
 				if (forDevelop)
 				{
 					SWComPort.Write("@GSTP");
 					Thread.Sleep(100);
-					text = "@GSTP";
+					command = "@GSTP";
 				}
 				else
 				{
-					text = "AT+GNSSSTOP";
+					command = "AT+GNSSSTOP";
 				}
-				text += Environment.NewLine;
-				SWComPort.Write(text);
-				TheCommandForm.InsertTxMsg(text);
+				command += Environment.NewLine;
+				SWComPort.Write(command);
+				TheCommandForm.InsertTxMsg(command);
 				if (SonyCMDForm != null)
 				{
 					SonyCMDForm.setStart();

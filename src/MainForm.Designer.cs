@@ -775,13 +775,13 @@ namespace QuaroRo
 		{
 			while (SR != null && !SR.EndOfStream && PlayStatus != 0)
 			{
-				string text = SR.ReadLine();
-				if (text == "")
+				string logLine = SR.ReadLine();
+				if (logLine == "")
 				{
 					continue;
 				}
-				int sentenceStart = text.IndexOf('$');
-				if (text[0] == '@' || text[0] == '+')
+				int sentenceStart = logLine.IndexOf('$');
+				if (logLine[0] == '@' || logLine[0] == '+')
 				{
 					sentenceStart = 0;
 				}
@@ -789,10 +789,10 @@ namespace QuaroRo
 				{
 					continue;
 				}
-				string sentence = text.Substring(sentenceStart);
+				string sentence = logLine.Substring(sentenceStart);
 				sentence = Regex.Replace(sentence, "[^\\u0020-\\u007F]", "");
 				UpdateAll(sentence + "\r\n");
-				if (text.Contains("GGA"))
+				if (logLine.Contains("GGA"))
 				{
 					break;
 				}
@@ -2173,9 +2173,9 @@ namespace QuaroRo
 				int ggaCount = 0;
 				while (!SR.EndOfStream)
 				{
-					string text = SR.ReadLine();
+					string logLine = SR.ReadLine();
 					totalNMEACount++;
-					if (text.Contains("GPGGA") || text.Contains("GNGGA"))
+					if (logLine.Contains("GPGGA") || logLine.Contains("GNGGA"))
 					{
 						ggaCount++;
 					}
@@ -2249,11 +2249,11 @@ namespace QuaroRo
 			}
 			SR.DiscardBufferedData();
 			SR.BaseStream.Seek(0L, SeekOrigin.Begin);
-			string text;
+			string logLine;
 			while (!SR.EndOfStream)
 			{
-				text = SR.ReadLine();
-				if (text.Contains("GGA"))
+				logLine = SR.ReadLine();
+				if (logLine.Contains("GGA"))
 				{
 					ggaCount++;
 					if (ggaCount == targetStep)

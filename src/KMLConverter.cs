@@ -117,12 +117,12 @@ namespace QuaroRo
             {
                 using (StreamReader streamReader = new StreamReader(index))
                 {
-                    List<double> doubleList1 = new List<double>();
-                    List<double> doubleList2 = new List<double>();
-                    List<string> stringList1 = new List<string>();
-                    List<string> stringList2 = new List<string>();
-                    List<string> stringList3 = new List<string>();
-                    List<int> intList = new List<int>();
+                    List<double> latitudes = new List<double>();
+                    List<double> longitudes = new List<double>();
+                    List<string> speedsKmh = new List<string>();
+                    List<string> courses = new List<string>();
+                    List<string> altitudes = new List<string>();
+                    List<int> fixStates = new List<int>();
                     List<DateTime> dateTimeList = new List<DateTime>();
                     // The output is the log's path with its extension changed to "kml". For
                     // example "C:\logs\a.nma" becomes "C:\logs\a.kml".
@@ -133,55 +133,55 @@ namespace QuaroRo
                     Calendar calendar = (System.Globalization.Calendar)CultureInfo.CurrentCulture.Calendar.Clone();
                     calendar.TwoDigitYearMax = 2099;
                     string earlierTime = "";
-                    int num2 = 0;
-                    string str = "";
-                    float result1 = 0.0f;
-                    float result2 = 0.0f;
-                    double num3 = 0.0;
-                    double num4 = 0.0;
+                    int fixQuality = 0;
+                    string altitude = "";
+                    float speedKnots = 0.0f;
+                    float course = 0.0f;
+                    double latitude = 0.0;
+                    double longitude = 0.0;
                     // Until the first GSA arrives, points count as fixed.
-                    bool flag = true;
+                    bool gsaFixed = true;
                     string str1 = "";
                     List<string> stringList4 = new List<string>();
                     this.updateLog(num1.ToString() + ": Parsing NMEA");
                     while (streamReader != null && !streamReader.EndOfStream)
                     {
-                        bool flag2 = false;
+                        bool keepPoint = false;
                         string line = streamReader.ReadLine();
-                        string[] strArray = line.Split(new char[1] { ',' });
-                        // Length > 11 guarantees that strArray[11] exists for the TryParse chain.
-                        if (strArray[0].Contains("GGA") && strArray.Length > 11)
+                        string[] fields = line.Split(new char[1] { ',' });
+                        // Length > 11 guarantees that fields[11] exists for the TryParse chain.
+                        if (fields[0].Contains("GGA") && fields.Length > 11)
                         {
-                            float result3;
-                            float result4;
-                            float result5;
-                            float result6;
-                            int result7;
-                            if (float.TryParse(strArray[1], out result3) && float.TryParse(strArray[11], out result4) && float.TryParse(strArray[2], out result5) && float.TryParse(strArray[4], out result6) && int.TryParse(strArray[6], out result7))
+                            float ggaTime;
+                            float geoidSeparation;
+                            float rawLatitude;
+                            float rawLongitude;
+                            int quality;
+                            if (float.TryParse(fields[1], out ggaTime) && float.TryParse(fields[11], out geoidSeparation) && float.TryParse(fields[2], out rawLatitude) && float.TryParse(fields[4], out rawLongitude) && int.TryParse(fields[6], out quality))
                             {
                                 // Fix quality 0 means no fix. The line is skipped, and the last
-                                // fixed position stays in num3/num4.
-                                if (result7 >= 1)
+                                // fixed position stays in latitude/longitude.
+                                if (quality >= 1)
                                 {
-                                    earlierTime = strArray[1];
+                                    earlierTime = fields[1];
                                     // GGA latitude is ddmm.mmmm. For example "4807.038" gives 48 +
                                     // 7.038/60 = 48.1173 degrees.
-                                    double num7 = (double)Convert.ToInt16(strArray[2].Substring(0, 2)) + Convert.ToDouble(strArray[2].Substring(2)) / 60.0;
-                                    // With a hemisphere other than N or S, num3 keeps the previous
-                                    // latitude.
-                                    if (strArray[3] == "N")
-                                        num3 = num7;
-                                    else if (strArray[3] == "S")
-                                        num3 = num7 * -1.0;
+                                    double latitudeDegrees = (double)Convert.ToInt16(fields[2].Substring(0, 2)) + Convert.ToDouble(fields[2].Substring(2)) / 60.0;
+                                    // With a hemisphere other than N or S, latitude keeps its
+                                    // previous value.
+                                    if (fields[3] == "N")
+                                        latitude = latitudeDegrees;
+                                    else if (fields[3] == "S")
+                                        latitude = latitudeDegrees * -1.0;
                                     // Longitude has three degree digits. For example "01131.000"
                                     // gives 11 + 31.000/60 = 11.5167 degrees.
-                                    double num8 = (double)Convert.ToInt16(strArray[4].Substring(0, 3)) + Convert.ToDouble(strArray[4].Substring(3)) / 60.0;
-                                    if (strArray[5] == "E")
-                                        num4 = num8;
-                                    else if (strArray[5] == "W")
-                                        num4 = num8 * -1.0;
-                                    num2 = result7;
-                                    str = strArray[9];
+                                    double longitudeDegrees = (double)Convert.ToInt16(fields[4].Substring(0, 3)) + Convert.ToDouble(fields[4].Substring(3)) / 60.0;
+                                    if (fields[5] == "E")
+                                        longitude = longitudeDegrees;
+                                    else if (fields[5] == "W")
+                                        longitude = longitudeDegrees * -1.0;
+                                    fixQuality = quality;
+                                    altitude = fields[9];
                                 }
                                 else
                                     continue;
@@ -189,74 +189,74 @@ namespace QuaroRo
                             else
                                 continue;
                         }
-                        else if (strArray[0].Contains("GSA") && strArray.Length > 14)
+                        else if (fields[0].Contains("GSA") && fields.Length > 14)
                         {
-                            int index2;
+                            int satelliteField;
                             // Fields 3 to 14 hold the satellites used. If all twelve are empty the
-                            // loop ends with index2 at 15, which marks no fix.
-                            for (index2 = 3; index2 <= 14; ++index2)
+                            // loop ends with satelliteField at 15, which marks no fix.
+                            for (satelliteField = 3; satelliteField <= 14; ++satelliteField)
                             {
-                                if (strArray[index2] != string.Empty)
+                                if (fields[satelliteField] != string.Empty)
                                 {
-                                    flag = true;
+                                    gsaFixed = true;
                                     break;
                                 }
                             }
-                            if (index2 == 15)
-                                flag = false;
+                            if (satelliteField == 15)
+                                gsaFixed = false;
                         }
-                        else if (strArray[0].Contains("RMC") && strArray.Length > 9 && (strArray[9] != "" && earlierTime != "") && strArray[9].Length == 6)
+                        else if (fields[0].Contains("RMC") && fields.Length > 9 && (fields[9] != "" && earlierTime != "") && fields[9].Length == 6)
                         {
-                            int result3;
-                            if (int.TryParse(strArray[9], out result3) && float.TryParse(strArray[7], out result1) && float.TryParse(strArray[8], out result2))
+                            int rmcDate;
+                            if (int.TryParse(fields[9], out rmcDate) && float.TryParse(fields[7], out speedKnots) && float.TryParse(fields[8], out course))
                             {
                                 // The GGA time is joined to the RMC ddMMyy date and parsed as
                                 // "HHmmss.ffddMMyy" or, as MTK receivers send, "HHmmss.fffddMMyy".
                                 // Any other number of fractional digits makes ParseExact throw.
-                                dateTimeList.Add(Convert.ToDateTime((DateTime.ParseExact(earlierTime + strArray[9], new string[2] { "HHmmss.ffddMMyy", "HHmmss.fffddMMyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None))));
-                                flag2 = true;
+                                dateTimeList.Add(Convert.ToDateTime((DateTime.ParseExact(earlierTime + fields[9], new string[2] { "HHmmss.ffddMMyy", "HHmmss.fffddMMyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None))));
+                                keepPoint = true;
                             }
                         }
-                        if (flag2)
+                        if (keepPoint)
                         {
-                            stringList3.Add(str);
-                            doubleList1.Add(num3);
-                            doubleList2.Add(num4);
+                            altitudes.Add(altitude);
+                            latitudes.Add(latitude);
+                            longitudes.Add(longitude);
                             // 1 marks a fixed point and 2 a no-fix point, as decided by the most
                             // recent GSA.
-                            if (flag)
-                                intList.Add(1);
+                            if (gsaFixed)
+                                fixStates.Add(1);
                             else
-                                intList.Add(2);
+                                fixStates.Add(2);
                             // Speed over ground comes in knots and is stored as km/h. For example
                             // 10 knots gives 18.52.
-                            stringList1.Add((result1 * 1.852).ToString());
-                            stringList2.Add(result2.ToString());
+                            speedsKmh.Add((speedKnots * 1.852).ToString());
+                            courses.Add(course.ToString());
                         }
                     }
-                    // All seven lists grow together in the flag2 block. The minimum bounds every
-                    // index used below.
-                    int num9 = Enumerable.Min(new int[7] { doubleList1.Count, doubleList2.Count, stringList3.Count, stringList1.Count, stringList2.Count, intList.Count, dateTimeList.Count });
+                    // All seven lists grow together in the keepPoint block. The minimum bounds
+                    // every index used below.
+                    int num9 = Enumerable.Min(new int[7] { latitudes.Count, longitudes.Count, altitudes.Count, speedsKmh.Count, courses.Count, fixStates.Count, dateTimeList.Count });
                     int index3 = 0;
                     string str2 = "";
                     this.updateLog(num1.ToString() + ": Drawing Path...");
                     while (index3 < num9)
                     {
                         // KML coordinates are lon,lat. The last pair gets no trailing space.
-                        if (index3 + 1 == doubleList1.Count)
-                            str1 = str1 + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString();
+                        if (index3 + 1 == latitudes.Count)
+                            str1 = str1 + longitudes[index3].ToString() + "," + latitudes[index3].ToString();
                         else
-                            str1 = str1 + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + " ";
+                            str1 = str1 + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + " ";
                         // A drop from 2 to 1 ends a no-fix stretch, so the collected stretch
                         // becomes one NoFix line.
-                        if (index3 > 0 && intList[index3] < intList[index3 - 1])
+                        if (index3 > 0 && fixStates[index3] < fixStates[index3 - 1])
                         {
                             stringList4.Add(str2);
                             str2 = "";
                         }
-                        if (intList[index3] == 2)
+                        if (fixStates[index3] == 2)
                         {
-                            str2 = str2 + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + Environment.NewLine;
+                            str2 = str2 + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + Environment.NewLine;
                         }
                         ++index3;
                     }
@@ -300,24 +300,24 @@ namespace QuaroRo
                         index3 = 0;
                         while (index3 < num9)
                         {
-                            if (intList[index3] == 1)
+                            if (fixStates[index3] == 1)
                             {
                                 this.SW.WriteLine("<Placemark>");
                                 if (dateTimeList.Count > 0)
                                     this.SW.WriteLine("<name>" + dateTimeList[index3].ToString("HH:mm:ss.ff") + "z</name>");
-                                if (stringList3.Count > 0)
-                                    this.SW.WriteLine("<description>Alt " + stringList3[index3] + " m");
-                                if (stringList1.Count > 0)
-                                    this.SW.WriteLine("Vel " + stringList1[index3] + " km/h");
-                                if (stringList2.Count > 0)
-                                    this.SW.WriteLine("Dir " + stringList2[index3] + " deg</description>");
+                                if (altitudes.Count > 0)
+                                    this.SW.WriteLine("<description>Alt " + altitudes[index3] + " m");
+                                if (speedsKmh.Count > 0)
+                                    this.SW.WriteLine("Vel " + speedsKmh[index3] + " km/h");
+                                if (courses.Count > 0)
+                                    this.SW.WriteLine("Dir " + courses[index3] + " deg</description>");
                                 this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
                                 if (dateTimeList.Count > 0)
                                     this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[index3].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
                                 this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                                 this.SW.WriteLine("</SchemaData></ExtendedData>");
-                                if (doubleList2.Count > 0 && doubleList1.Count > 0)
-                                    this.SW.WriteLine("<Point><coordinates>" + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + "</coordinates></Point>");
+                                if (longitudes.Count > 0 && latitudes.Count > 0)
+                                    this.SW.WriteLine("<Point><coordinates>" + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + "</coordinates></Point>");
                                 this.SW.WriteLine("</Placemark>");
                             }
                             ++index3;
@@ -349,24 +349,24 @@ namespace QuaroRo
                         index3 = 0;
                         while (index3 < num9)
                         {
-                            if (intList[index3] == 2)
+                            if (fixStates[index3] == 2)
                             {
                                 this.SW.WriteLine("<Placemark>");
                                 if (dateTimeList.Count > 0)
                                     this.SW.WriteLine("<name>" + dateTimeList[index3].ToString("HH:mm:ss.ff") + "z</name>");
-                                if (stringList3.Count > 0)
-                                    this.SW.WriteLine("<description>Alt " + stringList3[index3] + " m");
-                                if (stringList1.Count > 0)
-                                    this.SW.WriteLine("Vel " + stringList1[index3] + " km/h");
-                                if (stringList2.Count > 0)
-                                    this.SW.WriteLine("Dir " + stringList2[index3] + " deg</description>");
+                                if (altitudes.Count > 0)
+                                    this.SW.WriteLine("<description>Alt " + altitudes[index3] + " m");
+                                if (speedsKmh.Count > 0)
+                                    this.SW.WriteLine("Vel " + speedsKmh[index3] + " km/h");
+                                if (courses.Count > 0)
+                                    this.SW.WriteLine("Dir " + courses[index3] + " deg</description>");
                                 this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
                                 if (dateTimeList.Count > 0)
                                     this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[index3].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
                                 this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                                 this.SW.WriteLine("</SchemaData></ExtendedData>");
-                                if (doubleList2.Count > 0 && doubleList1.Count > 0)
-                                    this.SW.WriteLine("<Point><coordinates>" + doubleList2[index3].ToString() + "," + doubleList1[index3].ToString() + "</coordinates></Point>");
+                                if (longitudes.Count > 0 && latitudes.Count > 0)
+                                    this.SW.WriteLine("<Point><coordinates>" + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + "</coordinates></Point>");
                                 this.SW.WriteLine("</Placemark>");
                             }
                             ++index3;

@@ -106,16 +106,16 @@ namespace QuaroRo
         }
 
         /// <summary>
-        /// Runs on the worker thread. Each file is converted in list order, and its index num1
+        /// Runs on the worker thread. Each file is converted in list order, and its index fileIndex
         /// picks the matching row in the progress list. A point is kept only when an RMC sentence
         /// is accepted. It takes the latest fixed GGA position and the latest GSA state.
         /// </summary>
         private void ConvertKML()
         {
-            int num1 = 0;
-            foreach (string index in this.FileNames)
+            int fileIndex = 0;
+            foreach (string logPath in this.FileNames)
             {
-                using (StreamReader streamReader = new StreamReader(index))
+                using (StreamReader streamReader = new StreamReader(logPath))
                 {
                     List<double> latitudes = new List<double>();
                     List<double> longitudes = new List<double>();
@@ -126,10 +126,10 @@ namespace QuaroRo
                     List<DateTime> dateTimeList = new List<DateTime>();
                     // The output is the log's path with its extension changed to "kml". For
                     // example "C:\logs\a.nma" becomes "C:\logs\a.kml".
-                    this.SW = new StreamWriter(Path.ChangeExtension(index, "kml"));
+                    this.SW = new StreamWriter(Path.ChangeExtension(logPath, "kml"));
                     // AutoFlush writes each line straight through to the file.
                     this.SW.AutoFlush = true;
-                    this.updateList(num1, "Progress");
+                    this.updateList(fileIndex, "Progress");
                     Calendar calendar = (System.Globalization.Calendar)CultureInfo.CurrentCulture.Calendar.Clone();
                     calendar.TwoDigitYearMax = 2099;
                     string earlierTime = "";
@@ -141,9 +141,9 @@ namespace QuaroRo
                     double longitude = 0.0;
                     // Until the first GSA arrives, points count as fixed.
                     bool gsaFixed = true;
-                    string str1 = "";
-                    List<string> stringList4 = new List<string>();
-                    this.updateLog(num1.ToString() + ": Parsing NMEA");
+                    string pathCoordinates = "";
+                    List<string> noFixLines = new List<string>();
+                    this.updateLog(fileIndex.ToString() + ": Parsing NMEA");
                     while (streamReader != null && !streamReader.EndOfStream)
                     {
                         bool keepPoint = false;
@@ -236,40 +236,40 @@ namespace QuaroRo
                     }
                     // All seven lists grow together in the keepPoint block. The minimum bounds
                     // every index used below.
-                    int num9 = Enumerable.Min(new int[7] { latitudes.Count, longitudes.Count, altitudes.Count, speedsKmh.Count, courses.Count, fixStates.Count, dateTimeList.Count });
-                    int index3 = 0;
-                    string str2 = "";
-                    this.updateLog(num1.ToString() + ": Drawing Path...");
-                    while (index3 < num9)
+                    int pointCount = Enumerable.Min(new int[7] { latitudes.Count, longitudes.Count, altitudes.Count, speedsKmh.Count, courses.Count, fixStates.Count, dateTimeList.Count });
+                    int pointIndex = 0;
+                    string noFixCoordinates = "";
+                    this.updateLog(fileIndex.ToString() + ": Drawing Path...");
+                    while (pointIndex < pointCount)
                     {
                         // KML coordinates are lon,lat. The last pair gets no trailing space.
-                        if (index3 + 1 == latitudes.Count)
-                            str1 = str1 + longitudes[index3].ToString() + "," + latitudes[index3].ToString();
+                        if (pointIndex + 1 == latitudes.Count)
+                            pathCoordinates = pathCoordinates + longitudes[pointIndex].ToString() + "," + latitudes[pointIndex].ToString();
                         else
-                            str1 = str1 + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + " ";
+                            pathCoordinates = pathCoordinates + longitudes[pointIndex].ToString() + "," + latitudes[pointIndex].ToString() + " ";
                         // A drop from 2 to 1 ends a no-fix stretch, so the collected stretch
                         // becomes one NoFix line.
-                        if (index3 > 0 && fixStates[index3] < fixStates[index3 - 1])
+                        if (pointIndex > 0 && fixStates[pointIndex] < fixStates[pointIndex - 1])
                         {
-                            stringList4.Add(str2);
-                            str2 = "";
+                            noFixLines.Add(noFixCoordinates);
+                            noFixCoordinates = "";
                         }
-                        if (fixStates[index3] == 2)
+                        if (fixStates[pointIndex] == 2)
                         {
-                            str2 = str2 + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + Environment.NewLine;
+                            noFixCoordinates = noFixCoordinates + longitudes[pointIndex].ToString() + "," + latitudes[pointIndex].ToString() + Environment.NewLine;
                         }
-                        ++index3;
+                        ++pointIndex;
                     }
                     // A no-fix stretch that runs to the end of the log becomes the last NoFix line.
-                    if (str2 != "")
-                        stringList4.Add(str2);
+                    if (noFixCoordinates != "")
+                        noFixLines.Add(noFixCoordinates);
                     // This keeps the coordinates element non-empty when no point was kept.
-                    if (str1 == "")
-                        str1 = "0,0";
+                    if (pathCoordinates == "")
+                        pathCoordinates = "0,0";
                     // At least one NoFix placemark is always written.
-                    if (stringList4.Count == 0)
-                        stringList4.Add("0,0");
-                    this.updateLog(num1.ToString() + ": Generating XML...");
+                    if (noFixLines.Count == 0)
+                        noFixLines.Add("0,0");
+                    this.updateLog(fileIndex.ToString() + ": Generating XML...");
                     this.SW.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\" ?>");
                     this.SW.WriteLine("<kml xmlns=\"http://www.opengis.net/kml/2.2\">");
                     this.SW.WriteLine("<Document id=\"root_doc\">");
@@ -289,38 +289,38 @@ namespace QuaroRo
                     }
                     this.SW.WriteLine("</SchemaData></ExtendedData>");
                     this.SW.WriteLine("<name>Full</name>");
-                    this.SW.WriteLine("<LineString><coordinates>" + str1 + "</coordinates></LineString>");
+                    this.SW.WriteLine("<LineString><coordinates>" + pathCoordinates + "</coordinates></LineString>");
                     this.SW.WriteLine("</Placemark>");
-                    this.updateLog(num1.ToString() + ": Generating Point...");
+                    this.updateLog(fileIndex.ToString() + ": Generating Point...");
                     // This folder nests inside FULL, which is closed on the next-but-one folder
                     // tag after it, and lists only fixed points.
                     if (this.checkBox_show_point.Checked)
                     {
                         this.SW.WriteLine("<Folder><name>Points</name>");
-                        index3 = 0;
-                        while (index3 < num9)
+                        pointIndex = 0;
+                        while (pointIndex < pointCount)
                         {
-                            if (fixStates[index3] == 1)
+                            if (fixStates[pointIndex] == 1)
                             {
                                 this.SW.WriteLine("<Placemark>");
                                 if (dateTimeList.Count > 0)
-                                    this.SW.WriteLine("<name>" + dateTimeList[index3].ToString("HH:mm:ss.ff") + "z</name>");
+                                    this.SW.WriteLine("<name>" + dateTimeList[pointIndex].ToString("HH:mm:ss.ff") + "z</name>");
                                 if (altitudes.Count > 0)
-                                    this.SW.WriteLine("<description>Alt " + altitudes[index3] + " m");
+                                    this.SW.WriteLine("<description>Alt " + altitudes[pointIndex] + " m");
                                 if (speedsKmh.Count > 0)
-                                    this.SW.WriteLine("Vel " + speedsKmh[index3] + " km/h");
+                                    this.SW.WriteLine("Vel " + speedsKmh[pointIndex] + " km/h");
                                 if (courses.Count > 0)
-                                    this.SW.WriteLine("Dir " + courses[index3] + " deg</description>");
+                                    this.SW.WriteLine("Dir " + courses[pointIndex] + " deg</description>");
                                 this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
                                 if (dateTimeList.Count > 0)
-                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[index3].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
+                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[pointIndex].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
                                 this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                                 this.SW.WriteLine("</SchemaData></ExtendedData>");
                                 if (longitudes.Count > 0 && latitudes.Count > 0)
-                                    this.SW.WriteLine("<Point><coordinates>" + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + "</coordinates></Point>");
+                                    this.SW.WriteLine("<Point><coordinates>" + longitudes[pointIndex].ToString() + "," + latitudes[pointIndex].ToString() + "</coordinates></Point>");
                                 this.SW.WriteLine("</Placemark>");
                             }
-                            ++index3;
+                            ++pointIndex;
                         }
                         this.SW.WriteLine("</Folder>");
                     }
@@ -329,16 +329,16 @@ namespace QuaroRo
                     // The NoFix folder stays open through the no-fix Points folder and closes
                     // before the schemas.
                     this.SW.WriteLine("<Folder><name>NoFix</name>");
-                    for (int index4 = 0; index4 < stringList4.Count; ++index4)
+                    for (int noFixIndex = 0; noFixIndex < noFixLines.Count; ++noFixIndex)
                     {
                         this.SW.WriteLine("<Placemark>");
                         this.SW.WriteLine("<Style><LineStyle><color>ff550000</color></LineStyle><PolyStyle><fill>0</fill></PolyStyle></Style>");
                         this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#GNSS\">");
                         this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                         this.SW.WriteLine("</SchemaData></ExtendedData>");
-                        this.SW.WriteLine("<name>NoFix#" + (index4 + 1).ToString() + "</name>");
-                        if (stringList4.Count > 0)
-                            this.SW.WriteLine("<LineString><coordinates>" + stringList4[index4] + "</coordinates></LineString>");
+                        this.SW.WriteLine("<name>NoFix#" + (noFixIndex + 1).ToString() + "</name>");
+                        if (noFixLines.Count > 0)
+                            this.SW.WriteLine("<LineString><coordinates>" + noFixLines[noFixIndex] + "</coordinates></LineString>");
                         this.SW.WriteLine("</Placemark>");
                     }
 
@@ -346,34 +346,34 @@ namespace QuaroRo
                     if (this.checkBox_show_point.Checked)
                     {
                         this.SW.WriteLine("<Folder><name>Points</name>");
-                        index3 = 0;
-                        while (index3 < num9)
+                        pointIndex = 0;
+                        while (pointIndex < pointCount)
                         {
-                            if (fixStates[index3] == 2)
+                            if (fixStates[pointIndex] == 2)
                             {
                                 this.SW.WriteLine("<Placemark>");
                                 if (dateTimeList.Count > 0)
-                                    this.SW.WriteLine("<name>" + dateTimeList[index3].ToString("HH:mm:ss.ff") + "z</name>");
+                                    this.SW.WriteLine("<name>" + dateTimeList[pointIndex].ToString("HH:mm:ss.ff") + "z</name>");
                                 if (altitudes.Count > 0)
-                                    this.SW.WriteLine("<description>Alt " + altitudes[index3] + " m");
+                                    this.SW.WriteLine("<description>Alt " + altitudes[pointIndex] + " m");
                                 if (speedsKmh.Count > 0)
-                                    this.SW.WriteLine("Vel " + speedsKmh[index3] + " km/h");
+                                    this.SW.WriteLine("Vel " + speedsKmh[pointIndex] + " km/h");
                                 if (courses.Count > 0)
-                                    this.SW.WriteLine("Dir " + courses[index3] + " deg</description>");
+                                    this.SW.WriteLine("Dir " + courses[pointIndex] + " deg</description>");
                                 this.SW.WriteLine("<ExtendedData><SchemaData schemaUrl=\"#Points\">");
                                 if (dateTimeList.Count > 0)
-                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[index3].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
+                                    this.SW.WriteLine("<SimpleData name=\"timestamp\">" + dateTimeList[pointIndex].ToString("yyyy/MM/dd HH:mm:ss.ff") + "</SimpleData>");
                                 this.SW.WriteLine("<SimpleData name=\"altitudeMode\">clampToGround</SimpleData>");
                                 this.SW.WriteLine("</SchemaData></ExtendedData>");
                                 if (longitudes.Count > 0 && latitudes.Count > 0)
-                                    this.SW.WriteLine("<Point><coordinates>" + longitudes[index3].ToString() + "," + latitudes[index3].ToString() + "</coordinates></Point>");
+                                    this.SW.WriteLine("<Point><coordinates>" + longitudes[pointIndex].ToString() + "," + latitudes[pointIndex].ToString() + "</coordinates></Point>");
                                 this.SW.WriteLine("</Placemark>");
                             }
-                            ++index3;
+                            ++pointIndex;
                         }
                         this.SW.WriteLine("</Folder>");
                     }
-                    this.updateLog(num1.ToString() + ": Generating XML...");
+                    this.updateLog(fileIndex.ToString() + ": Generating XML...");
                     this.SW.WriteLine("</Folder>");
                     // The schemas are written after the folders. The schemaUrl references
                     // "#Points" and "#GNSS" point to them by id.
@@ -391,14 +391,14 @@ namespace QuaroRo
                     // SW is a field outside the using block, so it must be closed here to release
                     // the file before the next one opens it.
                     this.SW.Close();
-                    this.updateList(num1, "Finished");
+                    this.updateList(fileIndex, "Finished");
                     // The percentage counts finished files. For example, 3 files give 33, 66 and
                     // then 100.
-                    this.updateProgressbar((num1 + 1) * 100 / this.FileNames.Count);
-                    int num10 = num1 + 1;
-                    if (num10 == this.FileNames.Count)
+                    this.updateProgressbar((fileIndex + 1) * 100 / this.FileNames.Count);
+                    int nextFileIndex = fileIndex + 1;
+                    if (nextFileIndex == this.FileNames.Count)
                         this.updateLog("All Finished");
-                    num1 = num10;
+                    fileIndex = nextFileIndex;
                 }
             }
         }

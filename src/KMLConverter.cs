@@ -49,10 +49,10 @@ namespace QuaroRo
                 {
                     // Each path goes into FileNames and the list view. The list view shows them
                     // newest first, since AddItemToFileList inserts at the top.
-                    foreach (string str in openFileDialog.FileNames)
+                    foreach (string fileName in openFileDialog.FileNames)
                     {
-                        this.FileNames.Add(str);
-                        this.AddItemToFileList(str);
+                        this.FileNames.Add(fileName);
+                        this.AddItemToFileList(fileName);
                     }
                 }
                 catch
@@ -416,8 +416,8 @@ namespace QuaroRo
                 if (this.listView_Progress.Items.Count > 0)
                     this.listView_Progress.Items.Clear();
                 // Walking backwards while AddItemToProgressList inserts at the top leaves the rows
-                // in FileNames order. Row num then belongs to FileNames[num], which updateList
-                // relies on.
+                // in FileNames order. Row fileIndex then belongs to FileNames[fileIndex], which
+                // updateList relies on.
                 for (int index = this.FileNames.Count - 1; index >= 0; --index)
                     this.AddItemToProgressList((index + 1).ToString(), this.FileNames[index], "Pending");
                 // IsBackground lets the process exit without waiting for a conversion in progress.
@@ -462,20 +462,20 @@ namespace QuaroRo
                 this.textBox_detail.Text = line;
         }
 
-        private void updateList(int num, string status)
+        private void updateList(int fileIndex, string status)
         {
             if (this.InvokeRequired)
-                this.BeginInvoke(new Action<int, string>(this.updateList), new object[2] { num, status }).AsyncWaitHandle.WaitOne(6000);
+                this.BeginInvoke(new Action<int, string>(this.updateList), new object[2] { fileIndex, status }).AsyncWaitHandle.WaitOne(6000);
             else if (status != "")
-                this.listView_Progress.Items[num].SubItems[2].Text = status;
+                this.listView_Progress.Items[fileIndex].SubItems[2].Text = status;
         }
 
-        private void updateProgressbar(int num)
+        private void updateProgressbar(int percent)
         {
             if (this.InvokeRequired)
-                this.BeginInvoke(new Action<int>(this.updateProgressbar), new object[1] { num }).AsyncWaitHandle.WaitOne(6000);
+                this.BeginInvoke(new Action<int>(this.updateProgressbar), new object[1] { percent }).AsyncWaitHandle.WaitOne(6000);
             else
-                this.progressBar1.Value = num;
+                this.progressBar1.Value = percent;
         }
 
         protected override void Dispose(bool disposing)

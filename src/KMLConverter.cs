@@ -166,7 +166,7 @@ namespace QuaroRo
                                     earlierTime = fields[1];
                                     // GGA latitude is ddmm.mmmm. For example "4807.038" gives 48 +
                                     // 7.038/60 = 48.1173 degrees.
-                                    double latitudeDegrees = (double)Convert.ToInt16(fields[2].Substring(0, 2)) + Convert.ToDouble(fields[2].Substring(2)) / 60.0;
+                                    double latitudeDegrees = Convert.ToInt16(fields[2].Substring(0, 2)) + Convert.ToDouble(fields[2].Substring(2)) / 60.0;
                                     // With a hemisphere other than N or S, latitude keeps its
                                     // previous value.
                                     if (fields[3] == "N")
@@ -175,7 +175,7 @@ namespace QuaroRo
                                         latitude = latitudeDegrees * -1.0;
                                     // Longitude has three degree digits. For example "01131.000"
                                     // gives 11 + 31.000/60 = 11.5167 degrees.
-                                    double longitudeDegrees = (double)Convert.ToInt16(fields[4].Substring(0, 3)) + Convert.ToDouble(fields[4].Substring(3)) / 60.0;
+                                    double longitudeDegrees = Convert.ToInt16(fields[4].Substring(0, 3)) + Convert.ToDouble(fields[4].Substring(3)) / 60.0;
                                     if (fields[5] == "E")
                                         longitude = longitudeDegrees;
                                     else if (fields[5] == "W")
@@ -213,7 +213,7 @@ namespace QuaroRo
                                 // The GGA time is joined to the RMC ddMMyy date and parsed as
                                 // "HHmmss.ffddMMyy" or, as MTK receivers send, "HHmmss.fffddMMyy".
                                 // Any other number of fractional digits makes ParseExact throw.
-                                dateTimeList.Add(Convert.ToDateTime((DateTime.ParseExact(earlierTime + fields[9], new string[2] { "HHmmss.ffddMMyy", "HHmmss.fffddMMyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None))));
+                                dateTimeList.Add(DateTime.ParseExact(earlierTime + fields[9], new string[2] { "HHmmss.ffddMMyy", "HHmmss.fffddMMyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None));
                                 keepPoint = true;
                             }
                         }

@@ -395,10 +395,9 @@ namespace QuaroRo
                     // The percentage counts finished files. For example, 3 files give 33, 66 and
                     // then 100.
                     this.updateProgressbar((fileIndex + 1) * 100 / this.FileNames.Count);
-                    int nextFileIndex = fileIndex + 1;
-                    if (nextFileIndex == this.FileNames.Count)
+                    ++fileIndex;
+                    if (fileIndex == this.FileNames.Count)
                         this.updateLog("All Finished");
-                    fileIndex = nextFileIndex;
                 }
             }
         }

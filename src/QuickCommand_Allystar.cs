@@ -1667,8 +1667,7 @@ namespace QuaroRo
                     // field 9 divided by 10 with integer division, so 347 gives 34. Field 12 fills
                     // the Latitude column and field 11 the Longitude column, by AddListViewItem's
                     // column order.
-                    string[] split = new string[16];
-                    split = msg.Split(',');
+                    string[] split = msg.Split(',');
                     // Strips "*hh" from the last field so the speed column shows only the value.
                     split[split.Length - 1] = split[split.Length - 1].Split('*')[0];
                     if (split[5] != "65535")
@@ -1767,8 +1766,7 @@ namespace QuaroRo
             // box. Each record gets the next num and uses the same field layout and 65535 skip as
             // the single-record reply in getRXmsg.
             ReturnTextBox.AppendText(nmea);
-            string[] split = new string[16];
-            split = nmea.Split(',');
+            string[] split = nmea.Split(',');
             split[split.Length - 1] = split[split.Length - 1].Split('*')[0];
             if (split[5] != "65535")
             {

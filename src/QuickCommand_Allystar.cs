@@ -39,7 +39,7 @@ namespace QuaroRo
         /// Row number for the next record added by getPVTLOG. Send resets it to 0 and clearPVTLOG
         /// to 1, so numbering starts at whichever value was set last.
         /// </summary>
-        private int num = 1;
+        private int nextRowNumber = 1;
         public QuickCommand_Allystar(MainForm frm)
         {
             InitializeComponent();
@@ -1361,7 +1361,7 @@ namespace QuaroRo
                     LUCH5A = 1;
                     LUCH5B = 1;
                     LUCH5V = 1;
-                    num = 0;
+                    nextRowNumber = 0;
 
                     if (Log_listView.Items.Count > 0)
                         Log_listView.Items.Clear();
@@ -1763,7 +1763,7 @@ namespace QuaroRo
         public void getPVTLOG(string nmea)
         {
             // Appends rather than replaces, so a multi-record dump stays visible in the response
-            // box. Each record gets the next num and uses the same field layout and 65535 skip as
+            // box. Each record gets the next row number and uses the same field layout and 65535 skip as
             // the single-record reply in getRXmsg.
             ReturnTextBox.AppendText(nmea);
             string[] split = nmea.Split(',');
@@ -1771,7 +1771,7 @@ namespace QuaroRo
             if (split[5] != "65535")
             {
                 DateTime date = Convert.ToDateTime(split[5] + "/" + split[6] + "/" + split[10] + " " + split[7] + ":" + split[8] + ":" + (Convert.ToInt16(split[9]) / 10).ToString());
-                AddListViewItem(num++, date.ToShortDateString(), date.ToString("HH:mm:ss"), split[12], split[11], split[13], split[14]);
+                AddListViewItem(nextRowNumber++, date.ToShortDateString(), date.ToString("HH:mm:ss"), split[12], split[11], split[13], split[14]);
                 autoAdjustColumn();
             }
         }
@@ -1782,7 +1782,7 @@ namespace QuaroRo
         {
             Log_listView.Items.Clear();
             PVTLOG_List.Clear();
-            num = 1;
+            nextRowNumber = 1;
         }
         /// <summary>
         /// Columns follow the header order set in Initial: Num, Date, Time, Latitude, Longitude,

@@ -253,8 +253,8 @@ namespace QuaroRo
             return buffer;
         }
         /// <summary>
-        /// State for a binary log block that spans several chunks. It lives in a 5000-byte buffer,
-        /// and BroadByteIndex is the next free position.
+        /// State for a binary log block that spans several chunks. It lives in a 5000-byte buffer
+        /// that grows for a longer block, and BroadByteIndex is the next free position.
         /// </summary>
         private int BroadByteIndex = 0;
         private byte[] RecvMediaTekRawData = new byte[5000];
@@ -285,6 +285,10 @@ namespace QuaroRo
                     {
                         if (VTGbuff.Length > 2)
                         {
+                            // A block longer than the buffer makes it grow; it is set back to
+                            // 5000 bytes after each block.
+                            if (BroadByteIndex + VTGbuff.Length > RecvMediaTekRawData.Length)
+                                Array.Resize<byte>(ref RecvMediaTekRawData, BroadByteIndex + VTGbuff.Length);
                             // Catch Broadcommestream
                             byte CR = 0x0D;
                             byte LF = 0x0A;
@@ -305,12 +309,15 @@ namespace QuaroRo
                                 {
                                     CheckLogEnd = false;
 
-                                    // From the final chunk, only the bytes before its last '[' are
-                                    // kept. The resize trims unused space so the hex text has no
-                                    // trailing zeros. The buffer is then restored to 5000 bytes
-                                    // for the next block.
-                                    Array.Copy(VTGbuff, 0, RecvMediaTekRawData, BroadByteIndex, Array.LastIndexOf(VTGbuff, open_mark));
-                                    BroadByteIndex += Array.LastIndexOf(VTGbuff, open_mark);
+                                    // The block is kept up to its last '[', where the "[...] Done"
+                                    // line starts, which an earlier chunk may hold; with no '[' the
+                                    // whole block is kept. The resize trims unused space so the hex
+                                    // text has no trailing zeros. The buffer is then restored to
+                                    // 5000 bytes for the next block.
+                                    Array.Copy(VTGbuff, 0, RecvMediaTekRawData, BroadByteIndex, VTGbuff.Length);
+                                    BroadByteIndex += VTGbuff.Length;
+                                    if (Array.LastIndexOf(RecvMediaTekRawData, open_mark, BroadByteIndex - 1) > 0)
+                                        BroadByteIndex = Array.LastIndexOf(RecvMediaTekRawData, open_mark, BroadByteIndex - 1);
                                     Array.Resize<byte>(ref RecvMediaTekRawData, BroadByteIndex);
                                     // Hex text separated by spaces, e.g. "A0 80 1F".
                                     string tempData = BitConverter.ToString(RecvMediaTekRawData).Replace("-", " ");
@@ -496,7 +503,7 @@ namespace QuaroRo
         }
         /// <summary>
         /// opt 1 reopens the configured port when it is present and the status is not 1. opt 0
-        /// returns 0 when the configured port is present.
+        /// returns 0 when the configured port is present, and closes a serial port that is gone.
         /// </summary>
         public int Check(int opt)
         {
@@ -527,7 +534,9 @@ namespace QuaroRo
 
                 i++;
 
-                if (i - 1 > portnames.Length)
+                // The loop ran to its end, so the configured port is gone. A USB link has no
+                // serial port name and is left to the USB device check.
+                if (usingUSB == 0 && i > portnames.Length)
                 {
                     Close();
                     this.bOpened = false;
@@ -636,6 +645,9 @@ namespace QuaroRo
             // A new queue is created on each start, so chunks still queued from an earlier run are
             // dropped.
             tempDataQueue = new Queue<byte[]>();
+            // An earlier Close set the shutdown events; a reopened port must receive again.
+            _shutdownReadEvent.Reset();
+            _shutdownParseEvent.Reset();
             RecvThread = new Thread(new ThreadStart(DoReceive));
             RecvThread.IsBackground = true;
             RecvThread.Start();

@@ -114,6 +114,29 @@ namespace QuaroRo.Tests
         }
 
         [Fact]
+        public void APortClosedAndOpenedAgainReceivesAndADeviceNoticeClosesItOnceItIsGone()
+        {
+            using (MainForm form = new MainForm())
+            using (Pty pty = new Pty())
+            {
+                Connect(form, pty, 3);
+                CPort port = form.GetSWPort();
+                port.Close();
+                Assert.Equal(0, port.Open("COM" + pty.SlavePath, "115200"));
+                pty.Write(NmeaLog.S("GNGGA,083000.125,2502.0000,N,12133.0000,E,1,04,0.90,40.0,M,17.8,M,,") + "\r\n");
+                NmeaLog.Pump(() => form.GetParse().GetLocation().Latitude != null, 3000);
+                Assert.Equal("2502.0000", form.GetParse().GetLocation().Latitude);
+
+                // The saved port is not among the serial ports (Linux names them /dev/tty..): it is gone.
+                string saved = (string)NtripTests.Settings()["COM"];
+                NtripTests.Settings()["COM"] = "COM" + pty.SlavePath;
+                port.Check(0);
+                NtripTests.Settings()["COM"] = saved;
+                Assert.False(port.bOpened);
+            }
+        }
+
+        [Fact]
         public void VersionSendsTheQueryOfTheChipTheTargetMenuForcesOrBothBeforeDetection()
         {
             using (MainForm form = new MainForm())

@@ -18,7 +18,7 @@ namespace QuaroRo.Tests
         static readonly string[] Fields = { "textBoxAddress", "textBoxPort", "textBoxUsername", "textBoxPassword", "textBoxStream", "comboBoxLocation",
             "textBoxLatitude", "comboBoxNS", "textBoxLongitude", "comboBoxEW", "comboBoxCOMPort", "comboBoxBaudRate" };
 
-        static ApplicationSettingsBase Settings(params string[] values)
+        internal static ApplicationSettingsBase Settings(params string[] values)
         {
             var settings = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("QuaroRo.Properties.Settings").GetProperty("Default").GetValue(null);
             for (int i = 0; i < values.Length; i++)

@@ -1,4 +1,6 @@
 using System;
+using System.Linq;
+using System.Threading.Tasks;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -57,6 +59,28 @@ namespace QuaroRo.Tests
                 form.isIdle = false;
                 form.UpdateAll("@[GSTP] Done\r\n");
                 Assert.True(form.isIdle);
+            }
+        }
+
+        [Fact]
+        public void DevDataBlockLongerThanItsBufferIsKeptWholeWhenItsDoneLineSpansTwoReads()
+        {
+            using (MainForm form = new MainForm())
+            using (Pty pty = new Pty())
+            {
+                QuickCommand_Sony panel = Open<QuickCommand_Sony>(form, "SonyCMDForm", 4, true);
+                LinkTests.Attach(form, pty);
+                // A0 80, then bytes that read as no text (as the receiver encodes a block).
+                byte[] block = new byte[] { 0xA0, 0x80 }.Concat(Enumerable.Range(0, 6000).Select(i => (byte)(0xC0 | i % 64))).ToArray();
+                Task.Run(() => pty.Write(block));
+                foreach (string part in new[] { "[GAL", "G] Done\r\n" })
+                {
+                    NmeaLog.Pump(() => false, 500);
+                    pty.Write(part);
+                }
+                NmeaLog.Pump(() => NmeaLog.Get(panel, "SatDataACQ") != null, 3000);
+                Assert.Equal(block, (byte[])NmeaLog.Get(panel, "SatDataACQ"));
+                form.GetSWPort().Close();
             }
         }
 

@@ -327,6 +327,8 @@ namespace QuaroRo
                             }
                             else if (cancelDL)
                             {
+                                // A close confirmed during a LOADH stream sends no further block.
+                                bAns = false;
                                 break;
                             }
                             else

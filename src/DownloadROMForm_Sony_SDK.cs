@@ -246,6 +246,8 @@ namespace QuaroRo
                             }
                             else if (cancelDL)
                             {
+                                // A close confirmed during a LOADH stream sends no further packet.
+                                result = false;
                                 break;
                             }
                             else if (cnt_ms2 <= 29999)

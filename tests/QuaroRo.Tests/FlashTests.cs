@@ -131,8 +131,8 @@ namespace QuaroRo.Tests
 
         /// <summary>
         /// A LOADH block whose first packet is answered by the given reply (a second packet, if sent,
-        /// by OK); then a run with a missing file, which must send nothing (no erase) and leave
-        /// reception running.
+        /// by OK), or, with no reply, during which the user confirms closing the form; then a run with
+        /// a missing file, which must send nothing (no erase) and leave reception running.
         /// </summary>
         static void SonyLoadThenMissingFile(Form form, object loadH, byte[] image, string reply, bool expected, string log)
         {
@@ -151,7 +151,10 @@ namespace QuaroRo.Tests
                     string cmd = Encoding.ASCII.GetString(Take(pty, 6));
                     pty.Write("LOADH\r\n");
                     string data = Encoding.ASCII.GetString(Take(pty, Math.Min(image.Length, Packet)), 0, 10);
-                    pty.Write(reply + "\r\n");
+                    if (reply == null)
+                        t.GetField("cancelDL", Any).SetValue(form, true);
+                    else
+                        pty.Write(reply + "\r\n");
                     if (image.Length > Packet && Take(pty, 1).Length > 0)
                     {
                         pty.Write("OK\r\n");
@@ -176,19 +179,23 @@ namespace QuaroRo.Tests
         }
 
         [Fact]
-        public void SonySdkBlockAcknowledgedOrRefusedAndMissingFileErasesNothing()
+        public void SonySdkBlockAcknowledgedRefusedOrClosedAndMissingFileErasesNothing()
         {
             using (DownloadROMForm_Sony_SDK form = new DownloadROMForm_Sony_SDK(null))
                 SonyLoadThenMissingFile(form, "LOADH\r", Image, "OK", true, "### Send FIRMWARE Block 1/1");
             using (DownloadROMForm_Sony_SDK form = new DownloadROMForm_Sony_SDK(null))
                 SonyLoadThenMissingFile(form, "LOADH\r", TwoPackets, "NO", false, "Data Error.");
+            using (DownloadROMForm_Sony_SDK form = new DownloadROMForm_Sony_SDK(null))
+                SonyLoadThenMissingFile(form, "LOADH\r", TwoPackets, null, false, "Data Error.");
         }
 
         [Fact]
-        public void SonyDevBlockRefusedAndMissingFileErasesNothing()
+        public void SonyDevBlockRefusedOrClosedAndMissingFileErasesNothing()
         {
             using (DownloadROMForm_Sony form = new DownloadROMForm_Sony(null))
                 SonyLoadThenMissingFile(form, 0, TwoPackets, "NO", false, "Data Error.");
+            using (DownloadROMForm_Sony form = new DownloadROMForm_Sony(null))
+                SonyLoadThenMissingFile(form, 0, TwoPackets, null, false, "Data Error.");
         }
     }
 }

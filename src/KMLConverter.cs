@@ -400,6 +400,7 @@ namespace QuaroRo
                         this.updateLog("All Finished");
                 }
             }
+            this.BeginInvoke(new Action(() => this.groupBox1.Enabled = this.Btn_Convert.Enabled = true));
         }
 
         private void Btn_Convert_Click(object sender, EventArgs e)
@@ -419,6 +420,8 @@ namespace QuaroRo
                 // updateList relies on.
                 for (int index = this.FileNames.Count - 1; index >= 0; --index)
                     this.AddItemToProgressList((index + 1).ToString(), this.FileNames[index], "Pending");
+                // The file list and its buttons stay locked until the worker has walked the list.
+                this.groupBox1.Enabled = this.Btn_Convert.Enabled = false;
                 // IsBackground lets the process exit without waiting for a conversion in progress.
                 this.ConvertThread = new Thread(new ThreadStart(this.ConvertKML));
                 this.ConvertThread.IsBackground = true;

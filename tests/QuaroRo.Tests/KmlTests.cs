@@ -23,7 +23,13 @@ namespace QuaroRo.Tests
                 converter.Show();
                 NmeaLog.OpenWith(log, () => NmeaLog.Click(converter, "Btn_file_add"));
                 NmeaLog.Click(converter, "Btn_Convert");
+                // The list is locked while the worker walks it: Clear does nothing until it is done.
+                NmeaLog.Click(converter, "Btn_file_clear");
                 NmeaLog.Pump(() => ((TextBox)NmeaLog.Get(converter, "textBox_detail")).Text == "All Finished", 10000);
+                NmeaLog.Pump(() => ((Button)NmeaLog.Get(converter, "Btn_file_clear")).CanSelect, 2000);
+                Assert.Single(((ListView)NmeaLog.Get(converter, "listView_file")).Items);
+                NmeaLog.Click(converter, "Btn_file_clear");
+                Assert.Empty(((ListView)NmeaLog.Get(converter, "listView_file")).Items);
             }
             XNamespace k = "http://www.opengis.net/kml/2.2";
             XElement[] folders = XDocument.Load(Path.Combine(dir, "ROUTE.kml")).Root.Element(k + "Document").Elements(k + "Folder").ToArray();

@@ -466,7 +466,11 @@ namespace QuaroRo
 			else if (Properties.Settings.Default.COM.Contains("USB") && CUSB.deviceNum > 0)
 			{
 				toolStripComboBoxCOM.SelectedIndex = 1;
-				toolStripComboBoxPort.SelectedIndex = Convert.ToInt32(Properties.Settings.Default.COM.Split(new char[1] { 'B' })[1]) - 1;
+				// A saved device beyond those attached now leaves the first one chosen.
+				if (Convert.ToInt32(Properties.Settings.Default.COM.Split(new char[1] { 'B' })[1]) <= toolStripComboBoxPort.Items.Count)
+				{
+					toolStripComboBoxPort.SelectedIndex = Convert.ToInt32(Properties.Settings.Default.COM.Split(new char[1] { 'B' })[1]) - 1;
+				}
 			}
 			if (Properties.Settings.Default.BaudRate_int < toolStripComboBoxBaud.Items.Count)
 			{
@@ -630,10 +634,11 @@ namespace QuaroRo
 				command += Environment.NewLine;
 				SWModemPort.Write(command);
 				TheCommandForm.InsertTxMsg(command);
-				while (true)
+				// The reply is awaited for at most 5 s; an ERROR reply ends the wait as well.
+				for (int wait = 0; wait < 50; wait++)
 				{
 					string modemReply = SWModemPort.Read();
-					if (modemReply.Contains("OK"))
+					if (modemReply.Contains("OK") || modemReply.Contains("ERROR"))
 					{
 						TheCommandForm.InsertRxMsg(modemReply);
 						break;

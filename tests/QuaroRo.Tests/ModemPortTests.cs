@@ -1,6 +1,8 @@
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -73,6 +75,24 @@ namespace QuaroRo.Tests
                 Assert.Equal("OK\n", port.Read());
                 Assert.Equal("", port.Read());
                 port.ResumeRecieve();
+
+                // A restart whose commands the modem refuses goes through all four and ends.
+                typeof(MainForm).GetField("SWModemPort", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, port);
+                Task<string> modem = Task.Run(() =>
+                {
+                    string got = "";
+                    for (int i = 0; i < 4; i++)
+                    {
+                        for (int t = 0; t < 100 && got.Count(c => c == '\n') <= i; t++)
+                            got += pty.Read(50);
+                        pty.Write("\r\nERROR\r\n");
+                    }
+                    return got;
+                });
+                Task restart = Task.Run(() => form.ModemRestart(0));
+                NmeaLog.Pump(() => restart.IsCompleted, 10000);
+                Assert.True(restart.IsCompleted);
+                Assert.Equal("AT!GPSEND=0\nAT!UNLOCK=\"A710\"\nAT!GPSCOLDSTART\nat!gpstrack=1,180,50,1000,1\n", modem.Result);
                 port.Close();
             }
         }

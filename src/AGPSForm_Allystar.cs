@@ -263,7 +263,7 @@ namespace QuaroRo
 		/// <summary>
 		/// Runs AGPSTime rounds. Each round restarts the module, streams every packet and waits for
 		/// parentForm.fix to record a first-fix time. The stopwatch starts just before the first
-		/// packet goes out.
+		/// packet goes out. Runs on its own thread, so the controls are set through Invoke.
 		/// </summary>
 		private void AllystarAPGSUpgradeThread()
 		{
@@ -272,7 +272,7 @@ namespace QuaroRo
 			bool finish = false;
 			int index = 0;
 			bool eph_exe_flag = true;
-			ControlBox = false;
+			Invoke(new Action(() => ControlBox = false));
 			while(countTotalTime < AGPSTime)
 			{
 				DoColdStart();
@@ -290,13 +290,13 @@ namespace QuaroRo
 				// Marks the port as busy with assistance data until the last packet is written.
 				parentForm.GetSWPort().AGNSSing = true;
 				parentForm.fix = false;
-				btnDownload.Enabled = false;
+				Invoke(new Action(() => btnDownload.Enabled = false));
 				Progress = 0;
 				nretry = 0;
 				finish = false;
 				index = 0;
 				eph_exe_flag = true;
-				ControlBox = false;
+				Invoke(new Action(() => ControlBox = false));
 				stopWatch.Reset();
 				stopWatch.Start();
 				SendAGPSPacket(index);
@@ -316,12 +316,12 @@ namespace QuaroRo
 							Thread.Sleep(800);
 
 						TimeSpan ts = stopWatch.Elapsed;
-						time_label.Text = string.Format("{0:0.00}", ((ts.TotalMilliseconds) / 1000));
+						Invoke(new Action(() => time_label.Text = string.Format("{0:0.00}", ((ts.TotalMilliseconds) / 1000))));
 						// Integer percentage, e.g. 3 of 8 packets gives 37.
 						Progress = (index * 100) / TotalPacket;
 
-						label2.Text = Progress.ToString() + "%";
-						progressBar.Value = Progress;
+						Invoke(new Action(() => label2.Text = Progress.ToString() + "%"));
+						Invoke(new Action(() => progressBar.Value = Progress));
 
 						index++;
 						nretry = 0;
@@ -337,60 +337,60 @@ namespace QuaroRo
 						Thread.Sleep(10);
 
 						ts = stopWatch.Elapsed;
-						time_label.Text = string.Format("{0:0.00}", ((ts.TotalMilliseconds) / 1000));
+						Invoke(new Action(() => time_label.Text = string.Format("{0:0.00}", ((ts.TotalMilliseconds) / 1000))));
 						// A fix counts only after 1.5 s have passed since the first packet. The
 						// same rule with 2 s applies after streaming ends.
 						if (ts.TotalMilliseconds > 1500 && parentForm.fix)
 						{
 							finish = true;
 							Progress = 100;
-							label2.Text = Progress.ToString() + "%";
-							progressBar.Value = Progress;
-							textBoxStatus.Text = "Download data to module successfully!";
+							Invoke(new Action(() => label2.Text = Progress.ToString() + "%"));
+							Invoke(new Action(() => progressBar.Value = Progress));
+							Invoke(new Action(() => textBoxStatus.Text = "Download data to module successfully!"));
 							TTFFTime = Math.Round(stopWatch.Elapsed.TotalMilliseconds / 1000, 2);
-							time_label.Text = TTFFTime.ToString();
+							Invoke(new Action(() => time_label.Text = TTFFTime.ToString()));
 							stopWatch.Stop();
 							
 							if (radioButtonCold.Checked)
 							{
-								addResult("Cold Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime);
+								Invoke(new Action(() => addResult("Cold Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime)));
 							}
 							else if (radioButtonWarm.Checked)
 							{
-								addResult("Warm Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime);
+								Invoke(new Action(() => addResult("Warm Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime)));
 							}
 
 							break;
 						}
 					} while (index < TotalPacket && nretry < 10);
 				}
-				btnCancel.Enabled = true;
+				Invoke(new Action(() => btnCancel.Enabled = true));
 				if(parentForm.usingUSB > 0)
 					parentForm.GetSWPort().ResumeRecieve();
 				if (finish && index == TotalPacket)
 				{
 					Progress = (index * 100) / TotalPacket;
-					label2.Text = Progress.ToString() + "%";
-					progressBar.Value = Progress;
-					textBoxStatus.Text = "Download data to module successfully!";
+					Invoke(new Action(() => label2.Text = Progress.ToString() + "%"));
+					Invoke(new Action(() => progressBar.Value = Progress));
+					Invoke(new Action(() => textBoxStatus.Text = "Download data to module successfully!"));
 					// Once all packets are sent, keep polling until a fix arrives, stop is set or
 					// Close was clicked.
 					while(!stop)
                     {
 						TimeSpan ts = stopWatch.Elapsed;
-						time_label.Text = string.Format("{0:0.00}", ((ts.TotalMilliseconds) / 1000));
+						Invoke(new Action(() => time_label.Text = string.Format("{0:0.00}", ((ts.TotalMilliseconds) / 1000))));
 						if (ts.TotalMilliseconds > 2000 && parentForm.fix)
 						{
 							TTFFTime = Math.Round(ts.TotalMilliseconds / 1000, 2);
-							time_label.Text = TTFFTime.ToString();
+							Invoke(new Action(() => time_label.Text = TTFFTime.ToString()));
 							stopWatch.Stop();
 							if (radioButtonCold.Checked)
 							{
-								addResult("Cold Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime);
+								Invoke(new Action(() => addResult("Cold Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime)));
 							}
 							else if (radioButtonWarm.Checked)
 							{
-								addResult("Warm Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime);
+								Invoke(new Action(() => addResult("Warm Start", comboBoxEph.SelectedItem.ToString(), countTotalTime + 1, TTFFTime)));
 							}
 
 							break;
@@ -409,6 +409,8 @@ namespace QuaroRo
 				Thread.Sleep(10000);
 				countTotalTime++;
 			}
+			// All rounds are done: Start and the close box are given back.
+			Invoke(new Action(() => { btnDownload.Enabled = true; ControlBox = true; }));
 			AllystarAGPSThread.Abort();
 		}
 

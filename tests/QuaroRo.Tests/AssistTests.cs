@@ -154,6 +154,35 @@ namespace QuaroRo.Tests
         }
 
         [Fact]
+        public void AllystarRoundRestartsStreamsTimesTheFixAndGivesStartAndCloseBack()
+        {
+            using (MainForm form = new MainForm())
+            using (Pty pty = new Pty())
+            {
+                LinkTests.Connect(form, pty, 2);
+                AGPSForm_Allystar agnss = new AGPSForm_Allystar(form);
+                Set(form, "frm_A", agnss);
+                agnss.Show();   // one cold-start round
+                ((ComboBox)NmeaLog.Get(agnss, "comboBoxEph")).SelectedIndex = 0;
+                // What the download does once the file is in: check it, split it, run the rounds.
+                Set(agnss, "PathFileName", Path.Combine(MakeData(), "HD_GPS.hdb"));
+                Assert.True((bool)Call(agnss, "CheckAGPSFileValidate"));
+                Set(agnss, "TotalPacket", Call(agnss, "GetNumberOfPacket"));
+                Call(agnss, "SetAGPSPacket");
+                Set(agnss, "AGPSTime", 1);
+                Assert.StartsWith(NmeaLog.S("PHD,06,40,U,BB,01"), LinkTests.Sent(pty, () => Call(agnss, "DownloadAGPS2Module"), 3000));
+                pty.Write(NmeaLog.S("GNGGA,083000.125,2502.0000,N,12133.0000,E,1,04,0.90,40.0,M,17.8,M,,") + "\r\n");
+                Button start = (Button)NmeaLog.Get(agnss, "btnDownload");
+                NmeaLog.Pump(() => start.Enabled, 20000);
+                Assert.True(start.Enabled && agnss.ControlBox);
+                ListViewItem row = ((ListView)NmeaLog.Get(agnss, "listViewResult")).Items[0];
+                Assert.Equal(new[] { "Cold Start", "1" }, new[] { row.Text, row.SubItems[2].Text });
+                agnss.Close();
+                form.GetSWPort().Close();
+            }
+        }
+
+        [Fact]
         public void TheLleReplyShowsTheExpirationDate()
         {
             Func<string, string> plus = body => "+" + body + "*" + body.Aggregate(0, (c, ch) => c ^ ch).ToString("X2") + "\r\n";

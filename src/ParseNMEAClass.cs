@@ -277,9 +277,9 @@ namespace QuaroRo
                     return "";
                 string str;
 
-                // '@' lines skip the checksum. str is then the whole line, '@' included, and it
-                // still goes through the dispatch below.
-                if (tarString[0] == '@')
+                // '@' lines, and Sony '[' status lines with no checksum, skip the checksum. str is
+                // then the whole line, '@' included, and it still goes through the dispatch below.
+                if (tarString[0] == '@' || (tarString[0] == '[' && !tarString.Contains("*")))
                 {
                     str = tarString;
                     nmea = str + Environment.NewLine;
@@ -375,10 +375,6 @@ namespace QuaroRo
                         }
                         else
                             return (tarString + " (FORMAT_ERROR-2)");
-                    }
-                    else if (tarString[0] == '[') //Sony
-                    {
-                        nmea = tarString;
                     }
                     else
                         return (tarString + " (FORMAT_ERROR-1)");
@@ -1553,8 +1549,8 @@ namespace QuaroRo
                 {
                     float _CNHigh = 0.0f;
                     // 99 is a sentinel: if no in-use satellite lowers it, CNLow is reported as 0.
-                    // The tests are else-if, so a satellite that raises the high is not compared
-                    // with the low. A lone in-use satellite at 40 gives CNHigh 40 and CNLow 0.
+                    // Every in-use satellite is compared with both, so a lone in-use satellite at
+                    // 40 gives CNHigh 40 and CNLow 40.
                     float _CNLow = 99.0f;
                     int m = 0;
                     while (m < SatelliteList.Count)
@@ -1565,10 +1561,13 @@ namespace QuaroRo
                         if (oneItem.CNR < 0)
                         {
                         }
-                        else if (oneItem.InUse && oneItem.CNR > _CNHigh)
-                            _CNHigh = oneItem.CNR;
-                        else if (oneItem.InUse && oneItem.CNR < _CNLow)
-                            _CNLow = oneItem.CNR;
+                        else
+                        {
+                            if (oneItem.InUse && oneItem.CNR > _CNHigh)
+                                _CNHigh = oneItem.CNR;
+                            if (oneItem.InUse && oneItem.CNR < _CNLow)
+                                _CNLow = oneItem.CNR;
+                        }
                         m++;
                     }
                     CNHigh = _CNHigh;

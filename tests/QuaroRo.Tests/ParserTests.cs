@@ -45,6 +45,26 @@ namespace QuaroRo.Tests
                 Assert.Equal(new object[] { 2, "A", 1.5f, 0.9f, 1.2f }, new object[] { loc.FixMode, loc.SelectMode, loc.PDOP, loc.HDOP, loc.VDOP });
                 parser.ParseNMEA(NmeaLog.Gsa("GP", 1, null) + "\r\n");
                 Assert.Equal(1, loc.FixMode);
+
+                // A Sony status line has no checksum and is taken as it is.
+                NmeaLog.NewParser(form);
+                form.isIdle = false;
+                Assert.Equal("[GSTP] Done" + System.Environment.NewLine, parser.ParseNMEA("[GSTP] Done\r\n"));
+                Assert.True(form.isIdle);
+            }
+        }
+
+        [Fact]
+        public void CnrHighAndLowAreThoseOfTheSatellitesInUse()
+        {
+            using (MainForm form = new MainForm())
+            {
+                NmeaLog.NewParser(form);
+                // In increasing C/N0 order; the second round counts the satellites the first marked in use.
+                string[] epoch = { NmeaLog.Gsa("GP", 3, null, 2, 5, 9), NmeaLog.S("GPGSV,1,1,04,02,45,090,30,05,30,180,35,09,60,010,40,12,20,300,20") };
+                foreach (string s in epoch.Concat(epoch))
+                    form.UpdateAll(s + "\r\n");
+                Assert.Equal((30f, 40f), (form.GetParse().GetCNLow(), form.GetParse().GetCNHigh()));
             }
         }
 

@@ -661,38 +661,38 @@ namespace QuaroRo
         /// </summary>
         private void FlashMode_comboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Period_textBox.Text != "" && Period_textBox.Text.All(char.IsDigit) && Convert.ToInt16(Period_textBox.Text) <= 3600 && (Convert.ToInt16(Period_textBox.Text) >= 1) && FlashMode_comboBox.SelectedIndex >= 0)
+            if (Period_textBox.Text != "" && Period_textBox.Text.Length <= 4 && Period_textBox.Text.All(char.IsDigit) && Convert.ToInt16(Period_textBox.Text) <= 3600 && (Convert.ToInt16(Period_textBox.Text) >= 1) && FlashMode_comboBox.SelectedIndex >= 0)
             {
                 CMDtextBox.Text = createCMD("PHD,06,B0,UNU,BB," + FlashMode_comboBox.SelectedIndex + "," + Convert.ToInt32(Period_textBox.Text) + RepeatSaveString);
             }
         }
         /// <summary>
         /// Checked sends 0 and unchecked sends 1 as the last field. The stored tail is reused by
-        /// the period and mode handlers.
+        /// the period and mode handlers, and the command is rebuilt as the mode handler builds it.
         /// </summary>
         private void RepeatSave_checkBox_CheckedChanged(object sender, EventArgs e)
         {
             if (RepeatSave_checkBox.Checked)
             {
                 RepeatSaveString = ",0";
-                CMDtextBox.Text = createCMD("PHD,06,B0,UNU,BB," + FlashMode_comboBox.SelectedIndex + "," + Convert.ToInt32(Period_textBox.Text) + RepeatSaveString);
+                FlashMode_comboBox_SelectedIndexChanged(sender, e);
             }
             else
             {
                 RepeatSaveString = ",1";
-                CMDtextBox.Text = createCMD("PHD,06,B0,UNU,BB," + FlashMode_comboBox.SelectedIndex + "," + Convert.ToInt32(Period_textBox.Text) + RepeatSaveString);
+                FlashMode_comboBox_SelectedIndexChanged(sender, e);
             }
         }
         /// <summary>
-        /// A valid period turns the box white and rebuilds with the current mode index. An invalid
-        /// one turns it yellow and keeps the previous command.
+        /// A valid period turns the box white and, once a mode is chosen, rebuilds with it. An
+        /// invalid one turns it yellow and keeps the previous command.
         /// </summary>
         private void Period_textBox_TextChanged(object sender, EventArgs e)
         {
-            if (Period_textBox.Text != "" && Period_textBox.Text.All(char.IsDigit) && Convert.ToInt16(Period_textBox.Text) <= 3600 && (Convert.ToInt16(Period_textBox.Text) >= 1))
+            if (Period_textBox.Text != "" && Period_textBox.Text.Length <= 4 && Period_textBox.Text.All(char.IsDigit) && Convert.ToInt16(Period_textBox.Text) <= 3600 && (Convert.ToInt16(Period_textBox.Text) >= 1))
             {
                 Period_textBox.BackColor = System.Drawing.Color.White;
-                CMDtextBox.Text = createCMD("PHD,06,B0,UNU,BB," + FlashMode_comboBox.SelectedIndex + "," + Convert.ToInt32(Period_textBox.Text) + RepeatSaveString);
+                FlashMode_comboBox_SelectedIndexChanged(sender, e);
             }
             else
             {
@@ -705,7 +705,7 @@ namespace QuaroRo
         /// </summary>
         private void LogSector_textBox_TextChanged(object sender, EventArgs e)
         {
-            if (LogSector_textBox.Text != "" && LogSector_textBox.Text.All(char.IsDigit) && Convert.ToInt16(LogSector_textBox.Text) < 32)
+            if (LogSector_textBox.Text != "" && LogSector_textBox.Text.Length <= 4 && LogSector_textBox.Text.All(char.IsDigit) && Convert.ToInt16(LogSector_textBox.Text) < 32)
             {
                 LogSector_textBox.BackColor = System.Drawing.Color.White;
                 CMDtextBox.Text = createCMD("PHD,06,B0,UU,NNNNTTFFFF," + Convert.ToInt32(LogSector_textBox.Text) + ",1");
@@ -725,7 +725,7 @@ namespace QuaroRo
         /// </summary>
         private void setAntiJamCMD()
         {
-            if (Threshold_textBox.Text != "" && Threshold_textBox.Text.All(char.IsDigit) && Convert.ToInt16(Threshold_textBox.Text) >= 0 && Convert.ToInt16(Threshold_textBox.Text) < 256)
+            if (Threshold_textBox.Text != "" && Threshold_textBox.Text.Length <= 4 && Threshold_textBox.Text.All(char.IsDigit) && Convert.ToInt16(Threshold_textBox.Text) >= 0 && Convert.ToInt16(Threshold_textBox.Text) < 256)
             {
                 if (tree.Node.Text == "Setting")
                 {
@@ -1369,8 +1369,8 @@ namespace QuaroRo
                 // This is the binary path. The box is split on whitespace and each token is read
                 // as a hex byte, so it must hold only hex pairs separated by spaces. Any other
                 // token makes Convert.ToByte throw. Text carrying both "$", "*" and "F1 D9" would
-                // pass through both branches.
-                if (CMDtextBox.Text.Contains("F1 D9"))
+                // pass through both branches. As for text, nothing is sent with no port.
+                if ((parentForm.GetSWPort() != null) && CMDtextBox.Text.Contains("F1 D9"))
                 {
                     str = CMDtextBox.Text;
                     byte[] strSend = str.Split().Select(s => Convert.ToByte(s, 16)).ToArray();

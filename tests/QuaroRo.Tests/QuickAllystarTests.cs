@@ -63,7 +63,22 @@ namespace QuaroRo.Tests
                 // The PVT log query after a setting with another period: the period box's reset must not overwrite it.
                 TreeNode pvt = tree.Nodes.Cast<TreeNode>().First(n => n.Text == "PVT Log in Flash");
                 tree.SelectedNode = pvt.Nodes.Cast<TreeNode>().First(n => n.Text == "Setting");
-                ((TextBox)NmeaLog.Get(quick, "Period_textBox")).Text = "2";
+                TextBox period = (TextBox)NmeaLog.Get(quick, "Period_textBox");
+                CheckBox repeat = (CheckBox)NmeaLog.Get(quick, "RepeatSave_checkBox");
+                // No command is built before a mode is chosen, nor from a period out of range or not a number.
+                period.Text = "2";
+                repeat.Checked = !repeat.Checked;
+                Assert.DoesNotContain("PHD,06,B0,UNU", Tx(quick));
+                ((ComboBox)NmeaLog.Get(quick, "FlashMode_comboBox")).SelectedIndex = 2;
+                Assert.StartsWith("$PHD,06,B0,UNU,BB,2,2,", Tx(quick));
+                string setting = Tx(quick);
+                foreach (string text in new[] { "40000", "" })
+                {
+                    period.Text = text;
+                    repeat.Checked = !repeat.Checked;
+                    Assert.Equal(System.Drawing.Color.Yellow, period.BackColor);
+                    Assert.Equal(setting, Tx(quick));
+                }
                 tree.SelectedNode = pvt.Nodes.Cast<TreeNode>().First(n => n.Text == "Query");
                 Assert.StartsWith("$PHD,06,B0,UU,NNNNTTFFFF,0,1*", Tx(quick));
                 form.GetSWPort().Close();

@@ -95,9 +95,10 @@ namespace QuaroRo
                     {
                         textBox_FW_Ver.Text = ack.Split(',')[1];
 
-                        // Markers are tested in this order and only the first match applies. A
-                        // version with none of them leaves SatOfFW and the FW boxes as they were.
-                        if (ack.Contains("DLG"))
+                        // Markers are tested in this order and only the first match applies, so a
+                        // DLG version is one without FDLG. A version with none of them leaves
+                        // SatOfFW and the FW boxes as they were.
+                        if (ack.Contains("DLG") && !ack.Contains("FDLG"))
                         {
                             SatOfFW = 3;
                             checkBox_FW_GPS.Checked     = true;

@@ -510,6 +510,9 @@ namespace QuaroRo
                 chart2.Series[1].Points.Clear();
                 chart2.Series[2].Points.Clear();
             }
+            // The axes start again at 0 with the points, as when the view opens.
+            chart1.ChartAreas[0].AxisX.Minimum = 0;
+            chart2.ChartAreas[0].AxisX.Minimum = 0;
             Time1 = 0;
         }
     }

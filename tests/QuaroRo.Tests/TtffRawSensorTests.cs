@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace QuaroRo.Tests
@@ -128,6 +129,12 @@ namespace QuaroRo.Tests
                 Func<string, string> box = name => ((TextBox)NmeaLog.Get(sensor, name)).Text;
                 Assert.Equal(new[] { "08:30:05.00", "25.5", "0.025000", "2.860000", "1.500000", "-2.500000", "120.000000", "6" },
                     new[] { "textBox_Time", "textBox_Temp", "textBox_Y_Axis_ACC", "textBox_Z_Axis_ANG", "textBox_Roll", "textBox_Pitch", "textBox_Heading", "textBox_DR_Status" }.Select(box));
+                // Past 300 readings the charts scroll; Clear Data starts them at 0 again.
+                for (int i = 0; i < 300; i++)
+                    form.UpdateAll(NmeaLog.S("PSWIUSEN,5000,083006.00,25.50,0.010000,0.025000,-1.000000,0.100000,0.200000,2.860000,1.500000,-2.500000,120.000000,6") + "\r\n");
+                Assert.Equal(1, ((Chart)NmeaLog.Get(sensor, "chart1")).ChartAreas[0].AxisX.Minimum);
+                NmeaLog.Click(sensor, "button_Clear");
+                Assert.Equal(new[] { 0.0, 0.0 }, new[] { "chart1", "chart2" }.Select(c => ((Chart)NmeaLog.Get(sensor, c)).ChartAreas[0].AxisX.Minimum));
                 form.toolStripBtnPort.PerformClick();
                 string[] lines = File.ReadAllLines(csv);
                 File.Delete(csv);

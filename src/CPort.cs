@@ -316,8 +316,9 @@ namespace QuaroRo
                                     // 5000 bytes for the next block.
                                     Array.Copy(VTGbuff, 0, RecvMediaTekRawData, BroadByteIndex, VTGbuff.Length);
                                     BroadByteIndex += VTGbuff.Length;
-                                    if (Array.LastIndexOf(RecvMediaTekRawData, open_mark, BroadByteIndex - 1) > 0)
-                                        BroadByteIndex = Array.LastIndexOf(RecvMediaTekRawData, open_mark, BroadByteIndex - 1);
+                                    int doneLine = Array.LastIndexOf(RecvMediaTekRawData, open_mark, BroadByteIndex - 1);
+                                    if (doneLine > 0)
+                                        BroadByteIndex = doneLine;
                                     Array.Resize<byte>(ref RecvMediaTekRawData, BroadByteIndex);
                                     // Hex text separated by spaces, e.g. "A0 80 1F".
                                     string tempData = BitConverter.ToString(RecvMediaTekRawData).Replace("-", " ");

@@ -467,9 +467,10 @@ namespace QuaroRo
 			{
 				toolStripComboBoxCOM.SelectedIndex = 1;
 				// A saved device beyond those attached now leaves the first one chosen.
-				if (Convert.ToInt32(Properties.Settings.Default.COM.Split(new char[1] { 'B' })[1]) <= toolStripComboBoxPort.Items.Count)
+				int savedDevice = Convert.ToInt32(Properties.Settings.Default.COM.Split(new char[1] { 'B' })[1]);
+				if (savedDevice <= toolStripComboBoxPort.Items.Count)
 				{
-					toolStripComboBoxPort.SelectedIndex = Convert.ToInt32(Properties.Settings.Default.COM.Split(new char[1] { 'B' })[1]) - 1;
+					toolStripComboBoxPort.SelectedIndex = savedDevice - 1;
 				}
 			}
 			if (Properties.Settings.Default.BaudRate_int < toolStripComboBoxBaud.Items.Count)

@@ -673,15 +673,10 @@ namespace QuaroRo
         private void RepeatSave_checkBox_CheckedChanged(object sender, EventArgs e)
         {
             if (RepeatSave_checkBox.Checked)
-            {
                 RepeatSaveString = ",0";
-                FlashMode_comboBox_SelectedIndexChanged(sender, e);
-            }
             else
-            {
                 RepeatSaveString = ",1";
-                FlashMode_comboBox_SelectedIndexChanged(sender, e);
-            }
+            FlashMode_comboBox_SelectedIndexChanged(sender, e);
         }
         /// <summary>
         /// A valid period turns the box white and, once a mode is chosen, rebuilds with it. An

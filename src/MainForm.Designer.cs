@@ -3125,7 +3125,7 @@ namespace QuaroRo
 			{
 				if (forDevelop)
 				{
-					SWComPort.Write("@GSTP");
+					SWComPort.Write("@GSTP" + Environment.NewLine);
 					Thread.Sleep(100);
 					command = "@GSTP";
 				}

@@ -188,8 +188,6 @@ class Port:
                 log('<- bad sentence ignored: %r' % line)
                 return
             cmds = [body]
-        elif line.startswith('@'):
-            cmds = ['@' + c.strip() for c in line.split('@') if c.strip()]  # "@GSTP@GSTP"
         else:
             cmds = [line] if line else []
         texts = table(self.family)['text']

@@ -167,7 +167,7 @@ namespace QuaroRo.Tests
                 (3, false, "$PMTK104*37\n|$PMTK103*30\n|$PMTK102*31\n|$PMTK101*32\n||", "", ""),
                 (2, false, "|$PHD,06,40,U,BB,1*16\n|$PHD,06,40,U,BB,2*15\n|$PHD,06,40,U,BB,3*14\n||", "", ""),
                 (5, false, "|AT+GNSSSTART=0\n|AT+GNSSSTART=1\n|AT+GNSSSTART=2\n||AT+GNSSSTOP\n", NmeaLog.S("PSWITXT,START"), "+" + NmeaLog.S("GNSSSTOP,OK").Substring(1)),
-                (4, true, "|@GSTP\n@GCD\n|@GSTP\n@GSW\n|@GSTP\n@GSR\n|@GSTP\n@GSP\n|@GSTP@GSTP\n", "[GCD] Done", "[GSTP] Done") };
+                (4, true, "|@GSTP\n@GCD\n|@GSTP\n@GSW\n|@GSTP\n@GSR\n|@GSTP\n@GSP\n|@GSTP\n@GSTP\n", "[GCD] Done", "[GSTP] Done") };
             foreach (var (chip, dev, commands, started, stopped) in families)
                 using (MainForm form = new MainForm())
                 using (Pty pty = new Pty())

@@ -1522,21 +1522,22 @@ namespace QuaroRo
                 else if (msg.Contains("PHD,06,43"))
                 {
                     // 1, 2 and 3 select V3.01, V4.00 and V4.10, matching the values the radio
-                    // buttons send.
+                    // buttons send. The Query node has disabled the buttons, and a disabled button
+                    // ignores PerformClick, so it is enabled first.
                     if (msg.Split(',')[5].Split('*')[0] == "1")
                     {
-                        radioButton301.PerformClick();
                         radioButton301.Enabled = true;
+                        radioButton301.PerformClick();
                     }
                     else if (msg.Split(',')[5].Split('*')[0] == "2")
                     {
-                        radioButton400.PerformClick();
                         radioButton400.Enabled = true;
+                        radioButton400.PerformClick();
                     }
                     else if (msg.Split(',')[5].Split('*')[0] == "3")
                     {
-                        radioButton410.PerformClick();
                         radioButton410.Enabled = true;
+                        radioButton410.PerformClick();
                     }
                 }
                 else if (msg.Contains("PHD,06,0E,UUUUUUUUUUUUUUUUUUUU"))

@@ -222,8 +222,9 @@ namespace QuaroRo
                     return;
                 if (VTGbuff.Length > 0)
                 {
-                    // Remove null data at the head of data.
-                    byte[] temporaryBuffer = VTGbuff.SkipWhile(x => x == 0x00).ToArray();
+                    // Remove null data at the head of data, unless the chunk goes on with a cut-off
+                    // Allystar reply.
+                    byte[] temporaryBuffer = AllystarPart != null ? VTGbuff : VTGbuff.SkipWhile(x => x == 0x00).ToArray();
                     tempDataQueue.Enqueue(temporaryBuffer);
                     // Parsing runs synchronously on the receive thread, so a slow parse delays the
                     // next read.
@@ -259,6 +260,8 @@ namespace QuaroRo
         private int BroadByteIndex = 0;
         private byte[] RecvMediaTekRawData = new byte[5000];
         private bool CheckLogEnd = false;
+        /// <summary>The start of an Allystar binary reply that the chunk end cut off.</summary>
+        private byte[] AllystarPart = null;
         /// <summary>
         /// Handles one queued chunk per call. Whatever the chip branch does, the chunk is then also
         /// appended to the text buffer and line splitting runs.
@@ -352,24 +355,30 @@ namespace QuaroRo
                     if (VTGbuff != null && !AGNSSing)
                     {
                         // Only the first 0xF1 in the chunk is used, and nothing is parsed while
-                        // AGNSSing is set.
-                        int hookIndex = Array.IndexOf(VTGbuff, hook);
+                        // AGNSSing is set. A reply that the last chunk cut off is completed with
+                        // this one.
+                        byte[] chunk = AllystarPart == null ? VTGbuff : AllystarPart.Concat(VTGbuff).ToArray();
+                        AllystarPart = null;
+                        int hookIndex = Array.IndexOf(chunk, hook);
 
+                        // A reply cut off at the chunk end, its length field included, waits for
+                        // the next chunk.
+                        if (hookIndex != -1 && (chunk.Length < hookIndex + 6 || chunk.Length < hookIndex + GetLittleEndianIntegerFromByteArray(chunk, hookIndex + 4) + 8))
+                            AllystarPart = chunk.Skip(hookIndex).ToArray();
                         //Get command length
-                        if (hookIndex != -1)
+                        else if (hookIndex != -1)
                         {
                             try
                             {
-                                length[0] = VTGbuff[hookIndex + 4];
-                                length[1] = VTGbuff[hookIndex + 5];
+                                length[0] = chunk[hookIndex + 4];
+                                length[1] = chunk[hookIndex + 5];
 
                                 // Total reply size is the length field plus 8, counted from the
                                 // 0xF1 byte. For example, length bytes 0x10 0x00 give 16 + 8 = 24
-                                // bytes. A reply cut off at the chunk end makes Array.Copy throw,
-                                // and that reply is dropped.
+                                // bytes.
                                 msgLength = GetLittleEndianIntegerFromByteArray(length, 0) + 8;
                                 xBuff = new byte[msgLength];
-                                Array.Copy(VTGbuff, hookIndex, xBuff, 0, msgLength);
+                                Array.Copy(chunk, hookIndex, xBuff, 0, msgLength);
                                 tempBuff = BitConverter.ToString(xBuff).Replace("-", " ");
                                 parentForm.inputRx(tempBuff);
 

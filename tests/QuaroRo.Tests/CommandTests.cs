@@ -44,6 +44,12 @@ namespace QuaroRo.Tests
                 pty.Write(new byte[] { 0xF1, 0xD9, 0x05, 0x01, 0x02, 0x00, 0x06, 0x10, 0x1E, 0x47 });
                 NmeaLog.Pump(() => list.Items.Count == 7, 2000);
                 Assert.Equal("Rx: F1 D9 05 01 02 00 06 10 1E 47", list.Items[6]);
+                // The same reply cut off in its length field, the rest starting with a zero byte.
+                pty.Write(new byte[] { 0xF1, 0xD9, 0x05, 0x01, 0x02 });
+                System.Threading.Thread.Sleep(300);
+                pty.Write(new byte[] { 0x00, 0x06, 0x10, 0x1E, 0x47 });
+                NmeaLog.Pump(() => list.Items.Count == 8, 2000);
+                Assert.Equal("Rx: F1 D9 05 01 02 00 06 10 1E 47", list.Items[7]);
 
                 // HEX is still chosen: a Target switch to MTK brings back ASCII, and a typed PMTK command goes out.
                 NmeaLog.Click(form, "xMXA11xxToolStripMenuItem");

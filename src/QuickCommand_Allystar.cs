@@ -1714,8 +1714,8 @@ namespace QuaroRo
                 else if (msg.Contains("PHD,06,07"))
                 {
                     // The reply holds period, offset, duty cycle, polarity and GPIO at indexes 5
-                    // to 9. Any polarity other than "1" selects Active Low. The sync state is not
-                    // read back.
+                    // to 9. Any polarity other than "1" selects Active Low, its button enabled
+                    // first as for the NMEA version. The sync state is not read back.
                     string[] split = msg.Split(',');
                     DutyCycle_textBox.Text = split[7];
                     GPIO_textBox.Text = split[9].Split('*')[0];
@@ -1724,13 +1724,13 @@ namespace QuaroRo
                     if (split[8] == "1")
                     {
 
-                        ActiveHigh_radioButton.PerformClick();
                         ActiveHigh_radioButton.Enabled = true;
+                        ActiveHigh_radioButton.PerformClick();
                     }
                     else
                     {
-                        ActiveLow_radioButton.PerformClick();
                         ActiveLow_radioButton.Enabled = true;
+                        ActiveLow_radioButton.PerformClick();
                     }
                 }
                 else if (msg.Contains("PHD,06,01"))

@@ -320,8 +320,11 @@ namespace QuaroRo
 						// Integer percentage, e.g. 3 of 8 packets gives 37.
 						Progress = (index * 100) / TotalPacket;
 
-						Invoke(new Action(() => label2.Text = Progress.ToString() + "%"));
-						Invoke(new Action(() => progressBar.Value = Progress));
+						Invoke(new Action(() =>
+						{
+							label2.Text = Progress.ToString() + "%";
+							progressBar.Value = Progress;
+						}));
 
 						index++;
 						nretry = 0;
@@ -344,9 +347,12 @@ namespace QuaroRo
 						{
 							finish = true;
 							Progress = 100;
-							Invoke(new Action(() => label2.Text = Progress.ToString() + "%"));
-							Invoke(new Action(() => progressBar.Value = Progress));
-							Invoke(new Action(() => textBoxStatus.Text = "Download data to module successfully!"));
+							Invoke(new Action(() =>
+							{
+								label2.Text = Progress.ToString() + "%";
+								progressBar.Value = Progress;
+								textBoxStatus.Text = "Download data to module successfully!";
+							}));
 							TTFFTime = Math.Round(stopWatch.Elapsed.TotalMilliseconds / 1000, 2);
 							Invoke(new Action(() => time_label.Text = TTFFTime.ToString()));
 							stopWatch.Stop();
@@ -370,9 +376,12 @@ namespace QuaroRo
 				if (finish && index == TotalPacket)
 				{
 					Progress = (index * 100) / TotalPacket;
-					Invoke(new Action(() => label2.Text = Progress.ToString() + "%"));
-					Invoke(new Action(() => progressBar.Value = Progress));
-					Invoke(new Action(() => textBoxStatus.Text = "Download data to module successfully!"));
+					Invoke(new Action(() =>
+					{
+						label2.Text = Progress.ToString() + "%";
+						progressBar.Value = Progress;
+						textBoxStatus.Text = "Download data to module successfully!";
+					}));
 					// Once all packets are sent, keep polling until a fix arrives, stop is set or
 					// Close was clicked.
 					while(!stop)

@@ -1561,11 +1561,11 @@ namespace QuaroRo
                         if (oneItem.CNR < 0)
                         {
                         }
-                        else
+                        else if (oneItem.InUse)
                         {
-                            if (oneItem.InUse && oneItem.CNR > _CNHigh)
+                            if (oneItem.CNR > _CNHigh)
                                 _CNHigh = oneItem.CNR;
-                            if (oneItem.InUse && oneItem.CNR < _CNLow)
+                            if (oneItem.CNR < _CNLow)
                                 _CNLow = oneItem.CNR;
                         }
                         m++;
